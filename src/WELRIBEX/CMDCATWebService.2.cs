@@ -793,6 +793,25 @@ namespace RenbeDor.WELRIBEX {
         public void MessageSpoolerSetFileAsync(int id, string typeCode, string[] FileNames, byte[][] Files) {
             this.MessageSpoolerSetFileAsync(id, typeCode, FileNames, Files, null);
         }
+        
+        /// <remarks/>
+        public void MessageSpoolerSetFileAsync(int id, string typeCode, string[] FileNames, byte[][] Files, object userState) {
+            if ((this.MessageSpoolerSetFileOperationCompleted == null)) {
+                this.MessageSpoolerSetFileOperationCompleted = new System.Threading.SendOrPostCallback(this.OnMessageSpoolerSetFileOperationCompleted);
+            }
+            this.InvokeAsync("MessageSpoolerSetFile", new object[] {
+                        id,
+                        typeCode,
+                        FileNames,
+                        Files}, this.MessageSpoolerSetFileOperationCompleted, userState);
+        }
+        
+        private void OnMessageSpoolerSetFileOperationCompleted(object arg) {
+            if ((this.MessageSpoolerSetFileCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.MessageSpoolerSetFileCompleted(this, new MessageSpoolerSetFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
 

@@ -969,5 +969,110 @@ namespace RenbeDor.WELRIBEX {
 
         /// <remarks/>
         public event CMDDATUserPECRequestGetCompletedEventHandler CMDDATUserPECRequestGetCompleted;
+
+        /// <remarks/>
+        public event AddPECNotificationCompletedEventHandler AddPECNotificationCompleted;
+
+        /// <remarks/>
+        public event CMDDATUserPECRequestSetCompletedEventHandler CMDDATUserPECRequestSetCompleted;
+
+        /// <remarks/>
+        public event UserGetCompletedEventHandler UserGetCompleted;
+
+        /// <remarks/>
+        public event UserSetCompletedEventHandler UserSetCompleted;
+
+        /// <remarks/>
+        public event UserRequestSetCompletedEventHandler UserRequestSetCompleted;
+
+        /// <remarks/>
+        public event GuestUserSetCompletedEventHandler GuestUserSetCompleted;
+
+        /// <remarks/>
+        public event GuestUserGetCompletedEventHandler GuestUserGetCompleted;
+
+        /// <remarks/>
+        public event OTPDeviceSetCompletedEventHandler OTPDeviceSetCompleted;
+
+        /// <remarks/>
+        public event OTPPasswordCheckCompletedEventHandler OTPPasswordCheckCompleted;
+
+        /// <remarks/>
+        public event OTPPasswordGetCompletedEventHandler OTPPasswordGetCompleted;
+
+        /// <remarks/>
+        public event OTPUserVerifyCompletedEventHandler OTPUserVerifyCompleted;
+
+        /// <remarks/>
+        public event ModelStatisticalGetCompletedEventHandler ModelStatisticalGetCompleted;
+
+        /// <remarks/>
+        public event AccessStatisticGetCompletedEventHandler AccessStatisticGetCompleted;
+
+        /// <remarks/>
+        public event ModelVisualizationSetCompletedEventHandler ModelVisualizationSetCompleted;
+
+        /// <remarks/>
+        public event ModelQuerySetCompletedEventHandler ModelQuerySetCompleted;
+
+        /// <remarks/>
+        public event ModelVisualizationListSetCompletedEventHandler ModelVisualizationListSetCompleted;
+
+        /// <remarks/>
+        public event AccessSatisticSetCompletedEventHandler AccessSatisticSetCompleted;
+
+        /// <remarks/>
+        public event SynchronizationLogCompletedEventHandler SynchronizationLogCompleted;
+
+        /// <remarks/>
+        public event ServiceGetCompletedEventHandler ServiceGetCompleted;
+
+        /// <remarks/>
+        public event ServiceLogGetCompletedEventHandler ServiceLogGetCompleted;
+
+        /// <remarks/>
+        public event ServiceLogSetCompletedEventHandler ServiceLogSetCompleted;
+
+        /// <remarks/>
+        public event PictureListWithChecksumGetCompletedEventHandler PictureListWithChecksumGetCompleted;
+
+        /// <remarks/>
+        public event SpoolerUpdateCompletedEventHandler SpoolerUpdateCompleted;
+
+        /// <remarks/>
+        public event UsersRefreshCompletedEventHandler UsersRefreshCompleted;
+
+        /// <remarks/>
+        public event MessageSpoolerYearsGetCompletedEventHandler MessageSpoolerYearsGetCompleted;
+
+        /// <remarks/>
+        public event CorsiYearsGetCompletedEventHandler CorsiYearsGetCompleted;
+
+        /// <remarks/>
+        public event MailBoxGetCompletedEventHandler MailBoxGetCompleted;
+
+        /// <remarks/>
+        public event MailBoxSetCompletedEventHandler MailBoxSetCompleted;
+
+        /// <remarks/>
+        public event NewsLetterUnsubscribeCompletedEventHandler NewsLetterUnsubscribeCompleted;
+
+        /// <remarks/>
+        public event MailBoxSetAttCompletedEventHandler MailBoxSetAttCompleted;
+
+        /// <remarks/>
+        public event MessageGetCompletedEventHandler MessageGetCompleted;
+
+        /// <remarks/>
+        public event MessageSetCompletedEventHandler MessageSetCompleted;
+
+        /// <remarks/>
+        public event ANRControllaInsRelCompletedEventHandler ANRControllaInsRelCompleted;
+
+        /// <remarks/>
+        public event ANRGetCompletedEventHandler ANRGetCompleted;
+
+        /// <remarks/>
+        public event ANRProfessioniGetCompletedEventHandler ANRProfessioniGetCompleted;
     }
 }

@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using RenbeDor.Utils;
+using Xunit;
+
+namespace RenbeDor.Tests
+{
+    public class DataSetUtilsTests
+    {
+        static DataTable People(params object[][] rows)
+        {
+            var dt = new DataTable("People");
+            dt.Columns.Add("Id", typeof(int));
+            dt.Columns.Add("Code", typeof(string));
+            dt.Columns.Add("Name", typeof(string));
+            dt.Columns.Add("DeletedOn", typeof(DateTime));
+            foreach (var r in rows)
+                dt.Rows.Add(r);
+            return dt;
+        }
+
+        [Fact]
+        public void UpdateDataSetMergesTableThenSerialisesAndReadsValues()
+        {
+            var db = People(new object[] { 1, "A1", "Anna" }, new object[] { 2, "B2", "Bruno" });
+            var import = People(new object[] { 1, "a1", "Anna Maria" }, new object[] { 3, "C3", "Carla" });
+
+            DataSetUtils.UpdateDataSet(db, import, "Code", null, "DeletedOn");
+
+            Assert.Equal(3, db.Rows.Count);
+            Assert.Equal("Anna Maria", DataSetUtils.GetRowValue(db.Rows[0], "Name"));
+            Assert.NotEqual(DBNull.Value, db.Rows[1]["DeletedOn"]);
+            Assert.Equal("Carla", db.Rows[2]["Name"]);
+
+            var back = new DataTable();
+            back.ReadXml(new StringReader(DataSetUtils.SerializeDataTableToString(db, "People")));
+            Assert.Equal(3, DataSetUtils.GetRowValue<int>(back.Rows[2], "Id"));
+            Assert.Equal(string.Empty, DataSetUtils.GetRowValue(back.Rows[0], "DeletedOn"));
+            Assert.Equal(new[] { "Anna Maria", "Bruno", "Carla" }, DataSetUtils.GetColumnData<string>(back, "Name"));
+            Assert.Equal("1 - A1 - Anna", DataSetUtils.SerializeValues(People(new object[] { 1, "A1", "Anna" }).Rows[0]));
+        }
+
+        static DataSet Registry(string mainName, params object[][] mainRows)
+        {
+            var ds = new DataSet();
+            var main = People(mainRows);
+            main.TableName = mainName;
+            ds.Tables.Add(main);
+            var child = new DataTable(mainName == "Main" ? "Identifica_Laurea" : "Laurea");
+            child.Columns.Add("ID_PADRE", typeof(int));
+            child.Columns.Add("Titolo", typeof(string));
+            ds.Tables.Add(child);
+            return ds;
+        }
+
+        [Fact]
+        public void UpdateDataSetDeletesOrStampsMissingMainRowsAndImportsChildren()
+        {
+            var toUpdate = Registry("Main", new object[] { 1, "A1", "Anna" }, new object[] { 2, "B2", "Bruno" });
+            toUpdate.AcceptChanges();
+            var toImport = Registry("Import");
+            toImport.Tables["Import"].Columns.Add("ID_PADRE", typeof(int));
+            toImport.Tables["Import"].Rows.Add(null, "A1", "Anna", null, 40);
+            toImport.Tables["Laurea"].Rows.Add(40, "Medicina");
+
+            string msg = DataSetUtils.UpdateDataSet(toUpdate, toImport, "Code", "Main", "Import", "ID_PADRE", "ID_PADRE", null, null);
+
+            Assert.Equal("Tabelle non trovate sul dataset da importare: Nessuna", msg);
+            Assert.Equal(DataRowState.Deleted, toUpdate.Tables["Main"].Rows[1].RowState);
+            var imported = toUpdate.Tables["Identifica_Laurea"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(1, imported["ID_PADRE"]);
+            Assert.Equal("Medicina", imported["Titolo"]);
+
+            toUpdate = Registry("Main", new object[] { 2, "B2", "Bruno" });
+            DataSetUtils.UpdateDataSet(toUpdate, toImport, "Code", "Main", "Import", "ID_PADRE", "ID_PADRE", null, "DeletedOn");
+            Assert.Equal(DataRowState.Added, toUpdate.Tables["Main"].Rows[0].RowState);
+            Assert.IsType<DateTime>(toUpdate.Tables["Main"].Rows[0]["DeletedOn"]);
+        }
+
+        [Fact]
+        public void CompareColumnsReportsMissingColumnsOfTheFirstTable()
+        {
+            var narrow = new DataTable();
+            narrow.Columns.Add("id");
+            var wide = People();
+
+            List<DataColumn> messages;
+            Assert.False(DataSetUtils.CompareColumns(wide, narrow, out messages));
+            Assert.Equal(new[] { "Code", "Name", "DeletedOn" }, messages.Select(c => c.ColumnName));
+
+            Assert.True(DataSetUtils.CompareColumns(narrow, wide, out messages));
+            Assert.Equal(3, messages.Count);
+        }
+
+        [Fact]
+        public void SelectDistinctByOneAndBySeveralColumns()
+        {
+            var dt = People(new object[] { 1, "B", "x" }, new object[] { 2, "A", "x" }, new object[] { 3, "B", "y" }, new object[] { 4, "B", "x" });
+
+            var one = RenbeDor.Utils.Utils.SelectDistinct(dt, "Code");
+            Assert.Equal(new[] { "A", "B" }, one.Rows.Cast<DataRow>().Select(r => (string)r[0]));
+
+            var several = RenbeDor.Utils.Utils.SelectDistinct(dt, new[] { "Code", "Name" });
+            Assert.Equal(new[] { "Bx", "Ax", "By" }, several.Rows.Cast<DataRow>().Select(r => (string)r[0] + r[1]));
+        }
+
+        [Fact]
+        public void MessagesAreEscapedAndOtpStaysEnabledWithoutKey()
+        {
+            Assert.Equal("l\\'ora\\r\\nfine", RenbeDor.Utils.Utils.fstrGetCompatileMessage("l'ora\r\nfine"));
+            Assert.True(RenbeDor.Utils.Utils.OTPEnabled());
+            Assert.Null(RenbeDor.Utils.Utils.Reports.Directory);
+        }
+    }
+}
