@@ -31,5 +31,15 @@ namespace RenbeDor.Properties {
                 return ((string)(this["RenbeDor_WELRIBEX_CMDCATWebService"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost:8088/WebWebService.asmx")]
+        public string RenbeDor_POWebWS_WebWebService {
+            get {
+                return ((string)(this["RenbeDor_POWebWS_WebWebService"]));
+            }
+        }
     }
 }
