@@ -7,6 +7,15 @@ namespace RenbeDor.WELRIBEX {
     
     public partial class CMDCATWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetConfig", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetConfig(string keyname) {
+            object[] results = this.Invoke("GetConfig", new object[] {
+                        keyname});
+            return ((string)(results[0]));
+        }
+        
         private bool IsLocalFileSystemWebService(string url) {
             if (((url == null) 
                         || (url == string.Empty))) {
