@@ -404,7 +404,7 @@ namespace RenbeDor.Model
                 DataTable dtProDisc = CMDCommon.ARPGet(0, Id);
                 //per ogni professione presente nell'evento, carica tutte le discipline previste da ECM
                 //e verifica che siano segnalati tutte nell'evento
-                DataTable dtPro = OBDAVIO.Data.Utils.QueryUtils.SelectDistinct(dtProDisc, "idProfessione");
+                DataTable dtPro = RenbeDor.Utils.Utils.SelectDistinct(dtProDisc, "idProfessione");
 
                 // An event counts as covering every discipline only if, for each profession it
                 // names, the number of disciplines linked to the event is at least the number

@@ -1,7 +1,5 @@
 using System;
 using TCS.Data.Model;
-using TCS.Lib.SYSInfo;
-using TCS.Data.Utils;
 using TCS.Lib.Data;
 using RenbeDor.Data;
 using RenbeDor.WELRIBEX;

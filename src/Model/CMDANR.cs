@@ -1,10 +1,8 @@
 using System;
 using TCS.Data.Model;
-using TCS.Data.Utils;
 using RenbeDor.Data;
 using RenbeDor.WELRIBEX;
 using TCS.Data;
-using TCS.Lib.SYSInfo;
 using TCS.Lib.Data.Validation;
 
 namespace RenbeDor.Model {

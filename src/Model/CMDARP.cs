@@ -1,9 +1,7 @@
 using TCS.Data.Model;
-using TCS.Data.Utils;
 using RenbeDor.Data;
 using RenbeDor.WELRIBEX;
 using TCS.Data;
-using TCS.Lib.SYSInfo;
 namespace RenbeDor.Model {
     public class CMDARP : POWCMDBaseId {
         public CMDARP() : base() { }

@@ -1,11 +1,9 @@
 using System;
 using TCS.Data.Model;
-using TCS.Data.Utils;
 using RenbeDor.Data;
 using RenbeDor.WELRIBEX;
 using RenbeDor.Model.Types;
 using TCS.Data;
-using TCS.Lib.SYSInfo;
 namespace RenbeDor.Model {
     public class CMDARS : POWCMDBaseId {
         public CMDARS() : base() { }

@@ -1,6 +1,5 @@
 using System;
 using TCS.Data.Model;
-using TCS.Lib.Types;
 using RenbeDor.Model.Types;
 
 namespace RenbeDor.Model

@@ -2,7 +2,6 @@ using RenbeDor.Data;
 using RenbeDor.WELRIBEX;
 using System;
 using System.Data;
-using OBDAVIO.Lib.Types;
 
 namespace RenbeDor.Model
 {

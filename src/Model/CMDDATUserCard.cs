@@ -187,7 +187,7 @@ namespace RenbeDor.Model
 
         protected override CMDWSXResponse deleteEntity(SecureWS ws)
         {
-            return ws.ASODelete(this.Id);
+            throw new NotSupportedException();
         }
     }
 }

@@ -39,14 +39,12 @@ namespace RenbeDor.WELRIBEX {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/FirstMessageSet", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public CMDWSXResponse FirstMessageSet(int id, int messageSpoolerId, int visualizzationType, string messageImage, System.DateTime startDate, System.DateTime endDate) {
+        public CMDWSXResponse FirstMessageSet(int id, int messageSpoolerId, int visualizzationType, string messageImage) {
             object[] results = this.Invoke("FirstMessageSet", new object[] {
                         id,
                         messageSpoolerId,
                         visualizzationType,
-                        messageImage,
-                        startDate,
-                        endDate});
+                        messageImage});
             return ((CMDWSXResponse)(results[0]));
         }
         
