@@ -6,6 +6,7 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Xml;
 
 namespace CMDCATStandIn
@@ -25,15 +26,19 @@ namespace CMDCATStandIn
             { "ETAProfessioneGet", "Professione" },
         };
 
+        /// <summary>
+        /// An operation with behaviour of its own is a method named after it that takes the Args;
+        /// the others are <T>Get, <T>Set and <T>Delete on table T.
+        /// </summary>
         Reply Dispatch(string op, Args args)
         {
             try
             {
-                switch (op)
+                var own = typeof(StandIn).GetMethod(op, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(Args) }, null);
+                if (own != null)
                 {
-                    case "GetConfig": return Reply.Of(Config(args.Text("keyname")));
-                    case "ExistsFolder": return Reply.Of(Directory.Exists(InSpool(args.Text("path"))));
-                    case "FileUpload": return FileUpload(args);
+                    try { return (Reply)own.Invoke(this, new object[] { args }); }
+                    catch (TargetInvocationException ex) { throw ex.InnerException; }
                 }
                 string table;
                 if (Tables.TryGetValue(op, out table))
@@ -63,12 +68,18 @@ namespace CMDCATStandIn
         /// A setting (not the service's own credentials); a value starting with ~/ names a folder
         /// under the spool root.
         /// </summary>
-        string Config(string key)
+        Reply GetConfig(Args args)
         {
+            string key = args.Text("keyname");
             string value;
             if (key == null || key.StartsWith("Service.") || !settings.TryGetValue(key, out value))
                 throw new KeyNotFoundException("Chiave non presente: " + key);
-            return value.StartsWith("~/") ? SpoolRoot + value.Substring(2) : value;
+            return Reply.Of(value.StartsWith("~/") ? SpoolRoot + value.Substring(2) : value);
+        }
+
+        Reply ExistsFolder(Args args)
+        {
+            return Reply.Of(Directory.Exists(InSpool(args.Text("path"))));
         }
 
         /// <summary>A path that the client names, with its backslashes, as a path under the spool root.</summary>
@@ -150,10 +161,13 @@ namespace CMDCATStandIn
             return value.Equals(wanted);
         }
 
-        /// <summary>Inserts (the next Id when the key is 0) or updates the row named by the table's key.</summary>
+        /// <summary>
+        /// Inserts (the next number when an integer key is 0) or updates the row named by the
+        /// table's key, its first column.
+        /// </summary>
         static DataRow Set(DataTable table, Args args)
         {
-            var key = table.PrimaryKey.Length > 0 ? table.PrimaryKey[0] : table.Columns["Id"];
+            var key = table.Columns[0];
             string keyText = args.Text(key.ColumnName) ?? string.Empty;
             DataRow row = null;
             if (key.DataType == typeof(int) && (keyText.Length == 0 || int.Parse(keyText) <= 0))
@@ -179,7 +193,7 @@ namespace CMDCATStandIn
         /// <summary>Removes the rows whose key is the first parameter.</summary>
         static Reply Delete(DataTable table, Args args)
         {
-            var key = table.PrimaryKey.Length > 0 ? table.PrimaryKey[0] : table.Columns["Id"];
+            var key = table.Columns[0];
             var wanted = Parse(args.All.First().Value.InnerText, key.DataType);
             var rows = table.Rows.Cast<DataRow>().Where(r => Same(r[key], wanted)).ToList();
             foreach (var row in rows)
