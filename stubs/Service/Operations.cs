@@ -16,7 +16,7 @@ namespace CMDCATStandIn
         /// <summary>Operations that return a plain value, not a CMDWSXResponse: a failure is a SOAP fault.</summary>
         static readonly HashSet<string> PlainOperations = new HashSet<string> { "GetConfig", "GetMailMessage", "ExistsFolder", "FileUpload", "SendMailAttestatoSessione", "SessionUserAccessMail" };
 
-        /// <summary>Operations whose name is not their table's.</summary>
+        /// <summary>Operations whose name, less Get, Set or Delete, is not their table's.</summary>
         static readonly Dictionary<string, string> Tables = new Dictionary<string, string>
         {
             { "CourseGet", "ANC" },
@@ -40,21 +40,18 @@ namespace CMDCATStandIn
                     try { return (Reply)own.Invoke(this, new object[] { args }); }
                     catch (TargetInvocationException ex) { throw ex.InnerException; }
                 }
-                string table;
-                if (Tables.TryGetValue(op, out table))
-                    return Reply.Rows(Plain(data.Tables[table], Matching(data.Tables[table], args)));
-                foreach (var kind in new[] { "Get", "Set", "Delete" })
-                {
-                    if (!op.EndsWith(kind) || !data.Tables.Contains(op.Substring(0, op.Length - kind.Length)))
-                        continue;
-                    var t = data.Tables[op.Substring(0, op.Length - kind.Length)];
-                    if (kind == "Get")
-                        return Reply.Rows(Plain(t, Matching(t, args)));
-                    if (kind == "Set")
-                        return Reply.Rows(Plain(t, new[] { Set(t, args) }));
-                    return Delete(t, args);
-                }
-                throw new NotSupportedException("Operazione non disponibile: " + op);
+                string kind = op.EndsWith("Set") ? "Set" : op.EndsWith("Delete") ? "Delete" : "Get";
+                string name;
+                if (!Tables.TryGetValue(op, out name))
+                    name = op.EndsWith(kind) ? op.Substring(0, op.Length - kind.Length) : op;
+                if (!data.Tables.Contains(name))
+                    throw new NotSupportedException("Operazione non disponibile: " + op);
+                var table = data.Tables[name];
+                if (kind == "Get")
+                    return Reply.Rows(Plain(table, Matching(table, args)));
+                if (kind == "Set")
+                    return Reply.Rows(Plain(table, new[] { Set(table, args) }));
+                return Delete(table, args);
             }
             catch (Exception ex)
             {
