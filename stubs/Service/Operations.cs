@@ -24,6 +24,13 @@ namespace CMDCATStandIn
             { "CourseSessionsGet", "ACS" },
             { "ETADisciplinaGet", "Disciplina" },
             { "ETAProfessioneGet", "Professione" },
+            { "ANRProfessioniGet", "Professione" },
+            { "SegreteriaGet", "ASO" },
+            { "ANPByANCGet", "ANP" },
+            { "ANRControllaInsRel", "ARS" },
+            { "PresenzeInSalaGet", "Presenze" },
+            { "IATablesGet", "IA_Anagrafica" },
+            { "IATablesGetId", "IA_Anagrafica" },
         };
 
         /// <summary>
@@ -142,7 +149,7 @@ namespace CMDCATStandIn
             if (type == typeof(bool))
             {
                 decimal number;
-                return text == "true" || decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out number) && number > 0;
+                return text == "true" || decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out number) && number != 0;
             }
             if (type == typeof(DateTime))
                 return XmlConvert.ToDateTime(text, XmlDateTimeSerializationMode.Unspecified);

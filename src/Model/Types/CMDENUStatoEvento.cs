@@ -5,10 +5,10 @@ namespace RenbeDor.Model.Types
     /// </summary>
     public enum CMDENUStatoEvento
     {
-        Terminato = 3,
-        SegreterieOperative = 4,
-        InvioAttestatiInCorso = 5,
-        AttestatiInviati = 6,
-        InvioMessageGruppoInCorso = 7
+        Terminato = 4,
+        SegreterieOperative = 5,
+        InvioAttestatiInCorso = 6,
+        AttestatiInviati = 7,
+        InvioMessageGruppoInCorso = 8
     }
 }
