@@ -111,6 +111,12 @@ namespace CMDCATStandIn
             return reply;
         }
 
+        /// <summary>A mail template of the templates folder, as text.</summary>
+        Reply GetMailMessage(Args args)
+        {
+            return Reply.Of(File.ReadAllText(Path.Combine(folder, "templates", Path.GetFileName(args.Text("mailTemplateName")))));
+        }
+
         /// <summary>
         /// The rows that match every parameter that names a column and holds a value: text not
         /// empty, a number above 0, a date after DateTime.MinValue, true.
