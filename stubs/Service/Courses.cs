@@ -1,0 +1,35 @@
+// Stand-in for the CMDCAT web service: the professions and disciplines of a course. With an
+// IdCorso above 0, ProfessioneGet and DisciplinaGet return only those that the course's ARP rows
+// name; otherwise they work as <T>Get does.
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace CMDCATStandIn
+{
+    public sealed partial class StandIn
+    {
+        Reply ProfessioneGet(Args args)
+        {
+            return OfCourse(data.Tables["Professione"], "IdProfessione", args);
+        }
+
+        Reply DisciplinaGet(Args args)
+        {
+            return OfCourse(data.Tables["Disciplina"], "IdDisciplina", args);
+        }
+
+        Reply OfCourse(DataTable table, string arpColumn, Args args)
+        {
+            IEnumerable<DataRow> rows = Matching(table, args);
+            int course = args.Int("IdCorso");
+            if (course > 0)
+            {
+                var named = new HashSet<object>(data.Tables["ARP"].Rows.Cast<DataRow>()
+                    .Where(r => r["IdCorso"].Equals(course)).Select(r => r[arpColumn]));
+                rows = rows.Where(r => named.Contains(r["Id"]));
+            }
+            return Reply.Rows(Plain(table, rows));
+        }
+    }
+}
