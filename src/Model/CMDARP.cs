@@ -30,6 +30,8 @@ namespace RenbeDor.Model {
         public override void Load(System.Data.DataRow dr) {
             base.Load(dr);
             IdCorso = int.Parse(dr["IdCorso"].ToString());
+            IdProfessione = int.Parse(dr["IdProfessione"].ToString());
+            IdDisciplina = int.Parse(dr["IdDisciplina"].ToString());
         }
 
         public bool Load(int id) {

@@ -29,8 +29,14 @@ namespace RenbeDor.Model
         {
             using (SecureWS ws = new SecureWS())
             {
-                var resp = ws.ARPDelete(idCorso);
-                return resp.Result;
+                // ARPDelete takes the Id of one ARP row: the course's rows are deleted one by one.
+                var resp = ws.ARPGet(0, idCorso);
+                if (!resp.Result)
+                    return false;
+                foreach (DataRow dr in resp.DataSet.Tables[0].Select("IdCorso = " + idCorso))
+                    if (!ws.ARPDelete(int.Parse(dr["Id"].ToString())).Result)
+                        return false;
+                return true;
             }
         }
 
