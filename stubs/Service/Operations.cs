@@ -26,7 +26,6 @@ namespace CMDCATStandIn
             { "ETAProfessioneGet", "Professione" },
             { "ANRProfessioniGet", "Professione" },
             { "SegreteriaGet", "ASO" },
-            { "ANPByANCGet", "ANP" },
             { "ANRControllaInsRel", "ARS" },
             { "PresenzeInSalaGet", "Presenze" },
             { "IATablesGet", "IA_Anagrafica" },

@@ -1,0 +1,94 @@
+// Stand-in for the CMDCAT web service: the mails it queues. Nothing is sent: a mail is a row of
+// the MailBox table (address, template, parameters as KEY%%%value###..., attachment data).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace CMDCATStandIn
+{
+    public sealed partial class StandIn
+    {
+        /// <summary>Adds the attachment data (and the other values) to a queued mail, by its id.</summary>
+        Reply MailBoxSetAtt(Args args)
+        {
+            var table = data.Tables["MailBox"];
+            if (RowById("MailBox", args.Int("id")) == null)
+                return Reply.Fail("Mail non trovata: " + args.Int("id"));
+            return Reply.Rows(Plain(table, new[] { Set(table, args) }));
+        }
+
+        /// <summary>The mail that confirms a participant's access to a session of the course.</summary>
+        Reply SessionUserAccessMail(Args args)
+        {
+            return Reply.Of(SessionMail(args.Int("CourseId"), args.Int("sessionId"), args.Int("idanp"), "accessoSessione.html") != null);
+        }
+
+        /// <summary>Queues the session's certificate for the participant and records it as sent.</summary>
+        Reply SendMailAttestatoSessione(Args args)
+        {
+            int course = args.Int("CourseId"), session = args.Int("SessionId"), participant = args.Int("anpid");
+            var mail = SessionMail(course, session, participant, "attestatoSessione.html");
+            if (mail == null)
+                return Reply.Of(false);
+            var sent = data.Tables["CertificatoInviato"];
+            sent.Rows.Add(sent.Rows.Cast<DataRow>().Select(r => (int)r["Id"]).DefaultIfEmpty(0).Max() + 1,
+                course, session, participant, false, mail["Id"], mail["EmailAddress"]);
+            return Reply.Of(true);
+        }
+
+        /// <summary>
+        /// The participants of a course; with getOnlyLastAdmitted, only the last one admitted
+        /// (the latest subscription not over quota, TipoStatoIscrizione 4): the one to notify
+        /// when a place frees up.
+        /// </summary>
+        Reply ANPByANCGet(Args args)
+        {
+            var table = data.Tables["ANP"];
+            var rows = table.Rows.Cast<DataRow>().Where(r => r["IdCorso"].Equals(args.Int("idCorso")))
+                .OrderBy(r => r["DataInserimento"] as DateTime? ?? DateTime.MinValue).ThenBy(r => (int)r["Id"]).ToList();
+            if (args.Text("getOnlyLastAdmitted") == "true")
+                rows = rows.Where(r => (int)r["TipoStatoIscrizione"] != 4).Reverse().Take(1).ToList();
+            return Reply.Rows(Plain(table, rows));
+        }
+
+        /// <summary>
+        /// Queues a mail about a session to a participant of the course; null when the participant
+        /// or the session is not the course's.
+        /// </summary>
+        DataRow SessionMail(int course, int session, int participant, string template)
+        {
+            var anp = RowById("ANP", participant);
+            var acs = RowById("ACS", session);
+            var anc = RowById("ANC", course);
+            if (anp == null || acs == null || anc == null || (int)anp["IdCorso"] != course || (int)acs["IdCorso"] != course)
+                return null;
+            return QueueMail(anp["Mail"].ToString(), template, new Dictionary<string, string>
+            {
+                { "ENTE", settings["ApplicationName"] },
+                { "LBLTITLE", anc["Titolo"].ToString() },
+                { "SESSIONE", acs["Descrizione"].ToString() },
+                { "LBLWELCOME", "Gentile " + anp["Cognome"] + " " + anp["Nome"] },
+            });
+        }
+
+        DataRow QueueMail(string address, string template, IDictionary<string, string> parameters)
+        {
+            var table = data.Tables["MailBox"];
+            var row = table.NewRow();
+            row["Id"] = table.Rows.Cast<DataRow>().Select(r => (int)r["Id"]).DefaultIfEmpty(0).Max() + 1;
+            row["EmailAddress"] = address;
+            row["TemplateFileName"] = template;
+            row["Parameters"] = string.Join("###", parameters.Select(p => p.Key + "%%%" + p.Value));
+            table.Rows.Add(row);
+            return row;
+        }
+
+        /// <summary>The row of a table whose integer key, its first column, is id.</summary>
+        DataRow RowById(string tableName, int id)
+        {
+            var table = data.Tables[tableName];
+            return table.Rows.Cast<DataRow>().FirstOrDefault(r => r[0] is int && (int)r[0] == id);
+        }
+    }
+}
