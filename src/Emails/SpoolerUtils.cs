@@ -185,7 +185,7 @@ namespace RenbeDor.Emails {
 						return Warnings;
 					string SessioniCorso = GetHtml_SessionList(anp.IdCorso, anp.IdSessioneCorso);
 					string confirmLink, cancelLink, cancelWithoutNewUserLink, certificateLink, corsoLink, guidaLink;
-					SendCoursePartecipationConfirmationMail_Links(anp.Id, out confirmLink, out cancelLink, out cancelWithoutNewUserLink, out certificateLink, out corsoLink, out guidaLink);
+					SendCoursePartecipationConfirmationMail_Links(IdPart, out confirmLink, out cancelLink, out cancelWithoutNewUserLink, out certificateLink, out corsoLink, out guidaLink);
 
 					string parms = TemplateParametersForSpoolerMails(new Dictionary<string, string> {
 						{"ENTE", ws.GetConfig("ApplicationName")},
