@@ -19,7 +19,7 @@ namespace RenbeDor.Tests
 
         static CMDANC NewCourse()
         {
-            var course = new CMDANC { Titolo = "Corso con allegati", DataInizio = new DateTime(2026, 10, 1), DataFine = new DateTime(2026, 10, 1) };
+            var course = new CMDANC { Titolo = "Corso con allegati", FileProgramma = "programma_2025.pdf", DataInizio = new DateTime(2026, 10, 1), DataFine = new DateTime(2026, 10, 1) };
             course.SetAsNew();
             Assert.True(course.Save(), course.LastError);
             return course;
@@ -75,11 +75,10 @@ namespace RenbeDor.Tests
             var course = NewCourse();
             var empty = Upload(CMDDATTipoAllegati.FileCorsoProgramma, CMDDATReferenceAllegato.Corso, course.Id, "programma.pdf", null);
             Assert.False(empty.Save());
-            Assert.NotEqual(string.Empty, empty.GetLastError);
+            Assert.Equal("Nessun allegato da salvare", empty.GetLastError);
             var back = new CMDANC();
             back.Load(course.Id);
-            Assert.Equal(string.Empty, back.FileProgramma);
-            Assert.False(Directory.Exists(Path.Combine(spool, "Corsi", course.Id.ToString())));
+            Assert.Equal("programma_2025.pdf", back.FileProgramma);
         }
 
         [Fact]

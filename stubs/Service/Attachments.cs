@@ -24,7 +24,7 @@ namespace CMDCATStandIn
         /// <summary>The attachments of a message: the names in its PictureName, separated by |.</summary>
         Reply AttachmentGet(Args args)
         {
-            var message = RowById("MessageSpooler", args.Int("id"));
+            var message = RowOfKey("MessageSpooler", args.Int("id"));
             if (message == null)
                 return Reply.Fail("Messaggio non trovato: " + args.Int("id"));
             var table = new DataTable("Attachment");

@@ -13,7 +13,7 @@ namespace CMDCATStandIn
         Reply MailBoxSetAtt(Args args)
         {
             var table = data.Tables["MailBox"];
-            if (RowById("MailBox", args.Int("id")) == null)
+            if (RowOfKey("MailBox", args.Int("id")) == null)
                 return Reply.Fail("Mail non trovata: " + args.Int("id"));
             return Reply.Rows(Plain(table, new[] { Set(table, args) }));
         }
@@ -21,14 +21,14 @@ namespace CMDCATStandIn
         /// <summary>The mail that confirms a participant's access to a session of the course.</summary>
         Reply SessionUserAccessMail(Args args)
         {
-            return Reply.Of(SessionMail(args.Int("CourseId"), args.Int("sessionId"), args.Int("idanp"), "accessoSessione.html") != null);
+            return Reply.Of(QueueSessionMail(args.Int("CourseId"), args.Int("sessionId"), args.Int("idanp"), "accessoSessione.html") != null);
         }
 
         /// <summary>Queues the session's certificate for the participant and records it as sent.</summary>
         Reply SendMailAttestatoSessione(Args args)
         {
             int course = args.Int("CourseId"), session = args.Int("SessionId"), participant = args.Int("anpid");
-            var mail = SessionMail(course, session, participant, "attestatoSessione.html");
+            var mail = QueueSessionMail(course, session, participant, "attestatoSessione.html");
             if (mail == null)
                 return Reply.Of(false);
             var sent = data.Tables["CertificatoInviato"];
@@ -56,14 +56,14 @@ namespace CMDCATStandIn
         /// Queues a mail about a session to a participant of the course; null when the participant
         /// or the session is not the course's.
         /// </summary>
-        DataRow SessionMail(int course, int session, int participant, string template)
+        DataRow QueueSessionMail(int course, int session, int participant, string template)
         {
-            var anp = RowById("ANP", participant);
-            var acs = RowById("ACS", session);
-            var anc = RowById("ANC", course);
+            var anp = RowOfKey("ANP", participant);
+            var acs = RowOfKey("ACS", session);
+            var anc = RowOfKey("ANC", course);
             if (anp == null || acs == null || anc == null || (int)anp["IdCorso"] != course || (int)acs["IdCorso"] != course)
                 return null;
-            return QueueMail(anp["Mail"].ToString(), template, new Dictionary<string, string>
+            return QueueMailRow(anp["Mail"].ToString(), template, new Dictionary<string, string>
             {
                 { "ENTE", settings["ApplicationName"] },
                 { "LBLTITLE", anc["Titolo"].ToString() },
@@ -72,7 +72,7 @@ namespace CMDCATStandIn
             });
         }
 
-        DataRow QueueMail(string address, string template, IDictionary<string, string> parameters)
+        DataRow QueueMailRow(string address, string template, IDictionary<string, string> parameters)
         {
             var table = data.Tables["MailBox"];
             var row = table.NewRow();
@@ -85,7 +85,7 @@ namespace CMDCATStandIn
         }
 
         /// <summary>The row of a table whose integer key, its first column, is id.</summary>
-        DataRow RowById(string tableName, int id)
+        DataRow RowOfKey(string tableName, int id)
         {
             var table = data.Tables[tableName];
             return table.Rows.Cast<DataRow>().FirstOrDefault(r => r[0] is int && (int)r[0] == id);

@@ -20,7 +20,7 @@ namespace CMDCATStandIn
             string mode = args.Text("inout");
             var anp = data.Tables["ANP"].Rows.Cast<DataRow>().FirstOrDefault(r => (int)r["IdCorso"] == course
                 && string.Equals(r["CodiceFiscale"].ToString(), args.Text("authenticationKey"), StringComparison.OrdinalIgnoreCase));
-            var acs = RowById("ACS", session);
+            var acs = RowOfKey("ACS", session);
             if (anp == null || acs == null || (int)acs["IdCorso"] != course)
                 return Reply.Fail("Partecipante o sessione non del corso");
             var apt = data.Tables["APT"];
