@@ -32,7 +32,7 @@ namespace CMDCATStandIn
             if (mail == null)
                 return Reply.Of(false);
             var sent = data.Tables["CertificatoInviato"];
-            sent.Rows.Add(sent.Rows.Cast<DataRow>().Select(r => (int)r["Id"]).DefaultIfEmpty(0).Max() + 1,
+            sent.Rows.Add(NextId(sent),
                 course, session, participant, false, mail["Id"], mail["EmailAddress"]);
             return Reply.Of(true);
         }
@@ -76,7 +76,7 @@ namespace CMDCATStandIn
         {
             var table = data.Tables["MailBox"];
             var row = table.NewRow();
-            row["Id"] = table.Rows.Cast<DataRow>().Select(r => (int)r["Id"]).DefaultIfEmpty(0).Max() + 1;
+            row["Id"] = NextId(table);
             row["EmailAddress"] = address;
             row["TemplateFileName"] = template;
             row["Parameters"] = string.Join("###", parameters.Select(p => p.Key + "%%%" + p.Value));

@@ -180,7 +180,7 @@ namespace CMDCATStandIn
             string keyText = args.Text(key.ColumnName) ?? string.Empty;
             DataRow row = null;
             if (key.DataType == typeof(int) && (keyText.Length == 0 || int.Parse(keyText) <= 0))
-                keyText = (table.Rows.Cast<DataRow>().Select(r => (int)r[key]).DefaultIfEmpty(0).Max() + 1).ToString();
+                keyText = NextId(table).ToString();
             else
                 row = table.Rows.Cast<DataRow>().FirstOrDefault(r => Same(r[key], Parse(keyText, key.DataType)));
             if (row == null)
@@ -197,6 +197,12 @@ namespace CMDCATStandIn
             if (row.RowState == DataRowState.Detached)
                 table.Rows.Add(row);
             return row;
+        }
+
+        /// <summary>The next number of a table whose key, its first column, is an integer.</summary>
+        static int NextId(DataTable table)
+        {
+            return table.Rows.Cast<DataRow>().Select(r => (int)r[0]).DefaultIfEmpty(0).Max() + 1;
         }
 
         /// <summary>Removes the rows whose key is the first parameter.</summary>

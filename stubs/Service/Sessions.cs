@@ -30,7 +30,7 @@ namespace CMDCATStandIn
                 foreach (var flag in flags().Where(r => r["In_Out"].ToString() == "I"))
                     apt.Rows.Remove(flag);
             else if (mode == "I" && !flags().Any(r => r["In_Out"].ToString() == "I"))
-                apt.Rows.Add(apt.Rows.Cast<DataRow>().Select(r => (int)r["Id"]).DefaultIfEmpty(0).Max() + 1, session, anp["Id"], "I", 1);
+                apt.Rows.Add(NextId(apt), session, anp["Id"], "I", 1);
             return Reply.Rows(Plain(apt, flags()));
         }
 

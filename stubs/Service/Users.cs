@@ -33,7 +33,7 @@ namespace CMDCATStandIn
             if (request == null)
                 return Reply.Fail("Richiesta PEC non trovata");
             var notifications = data.Tables["PECNotification"];
-            var row = notifications.Rows.Add(notifications.Rows.Cast<DataRow>().Select(r => (int)r["Id"]).DefaultIfEmpty(0).Max() + 1, request["Id"], request["RequestStatusId"], DateTime.Now);
+            var row = notifications.Rows.Add(NextId(notifications), request["Id"], request["RequestStatusId"], DateTime.Now);
             return Reply.Rows(Plain(notifications, new[] { row }));
         }
 
