@@ -29,7 +29,7 @@ namespace CMDCATStandIn
         /// <summary>Records a notification of the PEC request in its present state.</summary>
         Reply AddPECNotification(Args args)
         {
-            var request = data.Tables["CMDDATUserPECRequest"].Rows.Cast<DataRow>().FirstOrDefault(r => (int)r["Id"] == args.Int("PECReqId"));
+            var request = RowOfKey("CMDDATUserPECRequest", args.Int("PECReqId"));
             if (request == null)
                 return Reply.Fail("Richiesta PEC non trovata");
             var notifications = data.Tables["PECNotification"];
