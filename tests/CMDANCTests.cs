@@ -60,7 +60,7 @@ namespace RenbeDor.Tests
             Assert.DoesNotContain(3, ecm.Rows.Cast<DataRow>().Select(r => (int)r["Id"]));
 
             DataTable second = CMDCommon.ANCGet(2, 1, new[] { 5 }, 2026);
-            Assert.Equal(2, (int)second.Rows.Cast<DataRow>().Single()["Id"]);
+            Assert.Empty(second.Rows);
         }
 
         [Fact]

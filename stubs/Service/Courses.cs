@@ -1,9 +1,11 @@
 // Stand-in for the CMDCAT web service: the professions and disciplines of a course. With an
 // IdCorso above 0, ProfessioneGet and DisciplinaGet return only those that the course's ARP rows
-// name; otherwise they work as <T>Get does.
+// name; otherwise they work as <T>Get does. CourseGet also narrows the courses to the states it
+// is given.
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Xml;
 
 namespace CMDCATStandIn
 {
@@ -17,6 +19,15 @@ namespace CMDCATStandIn
         Reply DisciplinaGet(Args args)
         {
             return OfCourse(data.Tables["Disciplina"], "IdDisciplina", args);
+        }
+
+        /// <summary>The courses that match the filters and whose TipoStato is in idStati, when that list is not empty.</summary>
+        Reply CourseGet(Args args)
+        {
+            var table = data.Tables["ANC"];
+            var list = args.Element("idStati");
+            var states = list == null ? new List<int>() : list.ChildNodes.OfType<XmlElement>().Select(e => int.Parse(e.InnerText)).ToList();
+            return Reply.Rows(Plain(table, Matching(table, args).Where(r => states.Count == 0 || states.Contains((int)r["TipoStato"]))));
         }
 
         Reply OfCourse(DataTable table, string arpColumn, Args args)

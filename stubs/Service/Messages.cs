@@ -1,6 +1,8 @@
 // Stand-in for the CMDCAT web service: the lookups of the distinct authors, categories and
-// subjects of the messages and the files.
+// subjects of the messages and the files, and the front-page messages still active.
+using System;
 using System.Data;
+using System.Linq;
 
 namespace CMDCATStandIn
 {
@@ -24,6 +26,20 @@ namespace CMDCATStandIn
         Reply CMDFileSubjectGet(Args args)
         {
             return Distinct("CMDFile", "Subject");
+        }
+
+        /// <summary>With showActiveOnly 1, only the front-page messages whose message has not expired.</summary>
+        Reply FirstMessageGet(Args args)
+        {
+            var table = data.Tables["FirstMessage"];
+            var rows = Matching(table, args);
+            if (args.Int("showActiveOnly") == 1)
+                rows = rows.Where(r =>
+                {
+                    var message = RowOfKey("MessageSpooler", (int)r["MessageSpoolerId"]);
+                    return message != null && !(message["ExpireDate"] is DateTime && (DateTime)message["ExpireDate"] < DateTime.Now);
+                });
+            return Reply.Rows(Plain(table, rows));
         }
 
         /// <summary>The distinct values, not empty, of a column of a table, in order.</summary>

@@ -32,6 +32,13 @@ namespace CMDCATStandIn
             { "IATablesGetId", "IA_Anagrafica" },
         };
 
+        /// <summary>The yes/no columns kept as numbers: as with the bool columns, 0 filters them and -1 leaves them out.</summary>
+        static readonly HashSet<string> Flags = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        {
+            "AccettaOverbooking", "AccettaEsterni", "FaxVis", "IsOnAir", "AttestatoInviato", "ElementoDidattico", "blnEsterno",
+            "blnSpecializzando", "MailRicevuta", "DownloadBollettino", "Worked", "IsPublic", "Sent",
+        };
+
         /// <summary>
         /// An operation with behaviour of its own is a method named after it that takes the Args;
         /// the others are <T>Get, <T>Set and <T>Delete on table T.
@@ -118,7 +125,8 @@ namespace CMDCATStandIn
 
         /// <summary>
         /// The rows that match every parameter that names a column and holds a value: text not
-        /// empty, a number above 0, a date after DateTime.MinValue, true.
+        /// empty, a number above 0, a date after DateTime.MinValue, true; for a yes/no flag, any
+        /// value but -1.
         /// </summary>
         static IEnumerable<DataRow> Matching(DataTable table, Args args)
         {
@@ -126,17 +134,21 @@ namespace CMDCATStandIn
             foreach (var arg in args.All)
             {
                 var column = table.Columns[arg.Key];
-                if (column != null && HoldsValue(arg.Value))
+                if (column != null && HoldsValue(arg.Value, column))
                     filters.Add(new KeyValuePair<DataColumn, object>(column, Parse(arg.Value.InnerText, column.DataType)));
             }
             return table.Rows.Cast<DataRow>().Where(r => filters.All(f => Same(r[f.Key], f.Value))).ToList();
         }
 
-        static bool HoldsValue(XmlElement e)
+        static bool HoldsValue(XmlElement e, DataColumn column)
         {
             string text = e.InnerText;
             decimal number;
-            if (e.HasChildNodes && e.FirstChild is XmlElement || text.Length == 0 || text == "false")
+            if (e.HasChildNodes && e.FirstChild is XmlElement || text.Length == 0)
+                return false;
+            if (column.DataType == typeof(bool) || Flags.Contains(column.ColumnName))
+                return text != "-1";
+            if (text == "false")
                 return false;
             if (decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out number))
                 return number > 0;

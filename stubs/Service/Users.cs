@@ -1,6 +1,7 @@
 // Stand-in for the CMDCAT web service: the operations of users' records with behaviour of their
-// own: the OTP password of a device, the notification of a PEC request, and RestCall, whose
-// "controller" reads or deletes the communications that users left through the portal.
+// own: the insert date and the OTP password of a device, the notification of a PEC request, and
+// RestCall, whose "controller" reads or deletes the communications that users left through the
+// portal.
 using System;
 using System.Data;
 using System.IO;
@@ -14,6 +15,17 @@ namespace CMDCATStandIn
     public sealed partial class StandIn
     {
         static readonly Random Otp = new Random();
+
+        /// <summary>Inserts or updates a device; a new one takes the time of the insert.</summary>
+        Reply UserDeviceSet(Args args)
+        {
+            var devices = data.Tables["UserDevice"];
+            int count = devices.Rows.Count;
+            var device = Set(devices, args);
+            if (devices.Rows.Count > count)
+                device["InsertDate"] = DateTime.Now;
+            return Reply.Rows(Plain(devices, new[] { device }));
+        }
 
         /// <summary>Gives the device a new one-time password and returns the device.</summary>
         Reply OTPPasswordGet(Args args)
