@@ -5,7 +5,6 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Xml;
 
 namespace CMDCATStandIn
 {
@@ -25,8 +24,7 @@ namespace CMDCATStandIn
         Reply CourseGet(Args args)
         {
             var table = data.Tables["ANC"];
-            var list = args.Element("idStati");
-            var states = list == null ? new List<int>() : list.ChildNodes.OfType<XmlElement>().Select(e => int.Parse(e.InnerText)).ToList();
+            var states = args.Items("idStati").Select(int.Parse).ToList();
             return Reply.Rows(Plain(table, Matching(table, args).Where(r => states.Count == 0 || states.Contains((int)r["TipoStato"]))));
         }
 

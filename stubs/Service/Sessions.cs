@@ -3,7 +3,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Xml;
 
 namespace CMDCATStandIn
 {
@@ -50,8 +49,7 @@ namespace CMDCATStandIn
         /// <summary>The rows of the table that the first name names (the library asks one at a time).</summary>
         Reply UTLGetEnum(Args args)
         {
-            var names = args.Element("TableNames");
-            string name = names == null ? null : names.ChildNodes.OfType<XmlElement>().Select(e => e.InnerText).FirstOrDefault();
+            string name = args.Items("TableNames").FirstOrDefault();
             if (name == null || !data.Tables.Contains(name))
                 return Reply.Fail("Tabella non disponibile: " + name);
             return Reply.Rows(Plain(data.Tables[name], data.Tables[name].Rows.Cast<DataRow>()));

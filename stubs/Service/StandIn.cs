@@ -206,6 +206,13 @@ namespace CMDCATStandIn
                 return string.IsNullOrEmpty(text) ? 0 : int.Parse(text, CultureInfo.InvariantCulture);
             }
 
+            /// <summary>The texts of an array parameter's items; none when it is left out.</summary>
+            public IEnumerable<string> Items(string name)
+            {
+                var e = Element(name);
+                return e == null ? Enumerable.Empty<string>() : e.ChildNodes.OfType<XmlElement>().Select(i => i.InnerText);
+            }
+
             public byte[] Bytes(string name)
             {
                 var text = Text(name);
