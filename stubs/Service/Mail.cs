@@ -83,12 +83,5 @@ namespace CMDCATStandIn
             table.Rows.Add(row);
             return row;
         }
-
-        /// <summary>The row of a table whose integer key, its first column, is id.</summary>
-        DataRow RowOfKey(string tableName, int id)
-        {
-            var table = data.Tables[tableName];
-            return table.Rows.Cast<DataRow>().FirstOrDefault(r => r[0] is int && (int)r[0] == id);
-        }
     }
 }

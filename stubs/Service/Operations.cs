@@ -211,6 +211,13 @@ namespace CMDCATStandIn
             return row;
         }
 
+        /// <summary>The row of a table whose integer key, its first column, is id.</summary>
+        DataRow RowOfKey(string tableName, int id)
+        {
+            var table = data.Tables[tableName];
+            return table.Rows.Cast<DataRow>().FirstOrDefault(r => r[0] is int && (int)r[0] == id);
+        }
+
         /// <summary>The next number of a table whose key, its first column, is an integer.</summary>
         static int NextId(DataTable table)
         {
