@@ -89,9 +89,13 @@ namespace RenbeDor.Tests
 
             Change(course, c => c.TipoStato = (int)CMDENUStatoEvento.Terminato);
             Expect(anp, "stato idoneo", null);
+            Change(course, c => c.TipoStato = (int)CMDENUStatoEvento.SegreterieOperative);
+            Expect(anp, "stato idoneo", null);
+            Change(course, c => c.TipoStato = (int)CMDENUStatoEvento.AttestatiInviati);
+            Expect(anp, null, null);
             Change(course, c => c.TipoStato = 3);
             Expect(anp, "stato idoneo", "stato idoneo");
-            Change(course, c => { c.TipoStato = (int)CMDENUStatoEvento.SegreterieOperative; c.CodiceMinisteriale = ""; });
+            Change(course, c => { c.TipoStato = (int)CMDENUStatoEvento.InvioAttestatiInCorso; c.CodiceMinisteriale = ""; });
             Expect(anp, "Ministeriale", "Ministeriale");
             Change(course, c => { c.CodiceMinisteriale = "9876-1"; c.IsCertificateDownloadable = false; });
             Expect(anp, "Segreterie Organizzative", "Segreterie Organizzative");

@@ -37,6 +37,7 @@ namespace RenbeDor.Tests
             Assert.True(eta.Load(12), eta.LastError);
             Assert.Equal("Pediatria", eta.Descrizione);
             Assert.Equal(1, eta.IdProfessione);
+            Assert.Equal(12, eta.IdDisciplina);
 
             // With a course, the professions and disciplines its ARP rows name; without, all.
             Assert.Equal(new[] { 1, 2 }, Ids(CMDCommon.ProfessioneGet(0, "", course)));

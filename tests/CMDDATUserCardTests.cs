@@ -28,6 +28,7 @@ namespace RenbeDor.Tests
             Assert.Equal(new DateTime(2012, 6, 1), back.DataIscrizioneAlboOdontoiatra);
             Assert.Equal(DateTime.MinValue, back.DataAttivazione);
             Assert.True(back.HasChip);
+            Assert.False(back.Delete());
             Assert.True(back.IsOdontoiatra);
             Assert.False(back.IsMedico);
             Assert.False(back.IsMedicoOdontoiatra);

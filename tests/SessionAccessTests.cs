@@ -44,7 +44,7 @@ namespace RenbeDor.Tests
         }
 
         [Fact]
-        public void AccessNeedsTheCoursesParticipantAndQuitNeedsAFlag()
+        public void AccessNeedsTheCoursesParticipantAndQuitGoesWithoutAFlag()
         {
             var anp = ParticipantMailTests.NewParticipant(2, 3, 2);
             Assert.Equal(new[] { "I" }, CMDCommon.SessionUserAccess(2, anp.CodiceFiscale, 3, "I").Rows.Cast<DataRow>().Select(r => r["In_Out"]));
@@ -56,7 +56,8 @@ namespace RenbeDor.Tests
             CMDCommon.accessoQuit(3, anp.Id, "I");
             Assert.Equal(new[] { "I" }, Flags(3, anp.Id));
             CMDCommon.SessionUserAccess(2, anp.CodiceFiscale, 3, "O");
-            Assert.ThrowsAny<System.Exception>(() => CMDCommon.accessoQuit(3, anp.Id, "U"));
+            CMDCommon.accessoQuit(3, anp.Id, "U");
+            Assert.Empty(Flags(3, anp.Id));
         }
     }
 }

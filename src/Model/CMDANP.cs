@@ -232,7 +232,7 @@ namespace RenbeDor.Model {
             CMDANC corso = new CMDANC();
             corso.Load(IdCorso);
             if ( (corso.TipoStato != (int)CMDENUStatoEvento.InvioAttestatiInCorso) 
-                && (corso.TipoStato != (int)CMDENUStatoEvento.SegreterieOperative) 
+                && (corso.TipoStato != (int)CMDENUStatoEvento.AttestatiInviati) 
                 ) {
             Errore = "Attenzione il corso non è in stato idoneo !\n Perché si possa inviare un attestato, deve essere stato inviato il Report alla Federazione e lo stato deve essere: Invio Attestati in Corso o Attestati Inviati (per un eventuale ReInvio).";
                 return false;

@@ -104,7 +104,7 @@ namespace RenbeDor.Model
         public CMDATTAttachment()
         {
             ResetData();
-            // Stays empty until Save fails. Disassocia never sets it.
+            // Stays empty until Save or Disassocia fails.
             m_LastError = "";
         }
 
@@ -271,7 +271,8 @@ namespace RenbeDor.Model
                 }
 
                 return true;
-            } catch (Exception) {
+            } catch (Exception ex) {
+                m_LastError = ex.Message;
                 return false;
             }
         }

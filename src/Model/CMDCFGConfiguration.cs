@@ -62,12 +62,12 @@ namespace RenbeDor.Model
 
                 // read value from key
                 object value = subKey.GetValue(keyName);
+                // close registry key
+                subKey.Close();
                 // A missing value and a missing key both count as "not set", so the caller's
                 // default applies rather than 0.
-                if (subKey.GetValue(keyName) == null)
+                if (value == null)
                 {
-                    // close registry key
-                    subKey.Close();
                     return false;
                 }
                 // Only a DWORD value unboxes to int; a string such as "300" throws
@@ -103,10 +103,10 @@ namespace RenbeDor.Model
 
                 // read value from key
                 object value = subKey.GetValue(keyName);
-                if (subKey.GetValue(keyName) == null)
+                // close registry key
+                subKey.Close();
+                if (value == null)
                 {
-                    // close registry key
-                    subKey.Close();
                     return false;
                 }
                 // A DWORD or multi-string value throws here and is treated as absent, so the

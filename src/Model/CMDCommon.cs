@@ -75,9 +75,9 @@ namespace RenbeDor.Model
         {
             try
             {
-                WELRIBEX.SecureWS ws = new RenbeDor.WELRIBEX.SecureWS();
-                // The service client is not disposed here, unlike the overloads that use using.
-                WELRIBEX.CMDWSXResponse resp = ws.ANCGet(id, string.Empty, string.Empty, 0m, 0, 0, DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, -1, -1, string.Empty, -1, string.Empty, string.Empty, -1, -1, -1, string.Empty);
+                WELRIBEX.CMDWSXResponse resp;
+                using (WELRIBEX.SecureWS ws = new RenbeDor.WELRIBEX.SecureWS())
+                    resp = ws.ANCGet(id, string.Empty, string.Empty, 0m, 0, 0, DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, -1, -1, string.Empty, -1, string.Empty, string.Empty, -1, -1, -1, string.Empty);
                 if (!resp.Result)
                     return null;
                 return resp.DataSet.Tables[0];
@@ -220,9 +220,8 @@ namespace RenbeDor.Model
         #region APT
         /// <summary>
         /// Records a user leaving a session. In mode "U" the temporary user-page entry is removed
-        /// first. Then, if no active "I" entry exists for the session, the "AA" entry is deleted.
-        /// Exceptions from the service, or from an empty result, are not caught here except around
-        /// the "U" delete.
+        /// first. Then, if no active "I" entry exists for the session, the "AA" entry, if any, is
+        /// deleted. Exceptions from the service are not caught here except around the "U" delete.
         /// </summary>
         public static void accessoQuit(int idSessione, int idAnp, string mode)
         {
@@ -246,9 +245,8 @@ namespace RenbeDor.Model
                 {
                     /*se non l'ho trovato, cancello il flag di  annullato */
                     WELRIBEX.CMDWSXResponse respAPTGetUscita = ws.APTGet(idSessione, idAnp, "AA", -1);
-                    // This runs outside any try, so a missing "AA" row makes Rows[0] throw to the
-                    // caller.
-                    ws.APTDelete(Convert.ToInt32(respAPTGetUscita.DataSet.Tables[0].Rows[0]["Id"]));
+                    if (respAPTGetUscita.DataSet.Tables[0].Rows.Count > 0)
+                        ws.APTDelete(Convert.ToInt32(respAPTGetUscita.DataSet.Tables[0].Rows[0]["Id"]));
                 }
             }
         }

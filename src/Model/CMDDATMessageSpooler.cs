@@ -158,7 +158,7 @@ namespace RenbeDor.Model
 
         public override TCS.Data.Model.CMDBase<int> Clone(int newKeyValue)
         {
-            return new CMDDATMessageSpooler(newKeyValue, this.Description, this.UserCode, this.UserTypeCode, this.TypeCode, this.AncId, this.Subject, this.Body, this.PictureName, DateTime.Now, this.ExpireDate, this.Worked, this.Author, this.Categoria, this.AdditionalType);
+            return new CMDDATMessageSpooler(newKeyValue, this.Description, this.UserCode, this.UserTypeCode, this.TypeCode, this.AncId, this.Subject, this.Body, this.PictureName, DateTime.Now, this.ExpireDate, this.ShowExpired, this.Author, this.Categoria, this.AdditionalType);
         }
 
         public String GetHTMLPreview()

@@ -101,9 +101,9 @@ namespace RenbeDor.Model
         {
             try
             {
-                SecureWS ws = new SecureWS();
-
-                CMDWSXResponse wsxresp = ws.CMDDATUserPECRequestSet(Id, UserId, Nome, Cognome, CodiceFiscale, RagioneSociale, PartitaIVA, Indirizzo, Comune, Provincia, CAP, Email, Telefono, CasellaEmailPEC, DominioCasellaPEC, PasswordCasellaPEC, RequestStatusId);
+                CMDWSXResponse wsxresp;
+                using (SecureWS ws = new SecureWS())
+                    wsxresp = ws.CMDDATUserPECRequestSet(Id, UserId, Nome, Cognome, CodiceFiscale, RagioneSociale, PartitaIVA, Indirizzo, Comune, Provincia, CAP, Email, Telefono, CasellaEmailPEC, DominioCasellaPEC, PasswordCasellaPEC, RequestStatusId);
                 if (!wsxresp.Result)
                 {
                     return null;
@@ -122,9 +122,9 @@ namespace RenbeDor.Model
         {
             try
             {
-                SecureWS ws = new SecureWS();
-
-                CMDWSXResponse wsxresp = ws.AddPECNotification(PECReqId);
+                CMDWSXResponse wsxresp;
+                using (SecureWS ws = new SecureWS())
+                    wsxresp = ws.AddPECNotification(PECReqId);
                 return wsxresp.Result;
 
             }

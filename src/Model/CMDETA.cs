@@ -51,6 +51,8 @@ namespace RenbeDor.Model
             base.Load(dr);
             Descrizione = dr["Descrizione"].ToString();
             IdProfessione = int.Parse(dr["IdProfessione"].ToString());
+            IdCorso = int.Parse(dr["IdCorso"].ToString());
+            IdDisciplina = int.Parse(dr["IdDisciplina"].ToString());
         }
         public bool Load(int id)
         {

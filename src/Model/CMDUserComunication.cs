@@ -121,14 +121,13 @@ namespace RenbeDor.Model
         /// </summary>
         public RenbeDor.WELRIBEX.CMDWSXResponse Elimina(int id)
         {
-            RenbeDor.WELRIBEX.SecureWS ws = new RenbeDor.WELRIBEX.SecureWS();
-
             List<CMDCommon.Parametro> lst = new List<CMDCommon.Parametro>();
             lst.Add(new CMDCommon.Parametro { paramkey = "action", paramvalue = "POST" });
             lst.Add(new CMDCommon.Parametro { paramkey = "controller", paramvalue = "CMDDATUserComunicationDelete" });
             lst.Add(new CMDCommon.Parametro { paramkey = "Id", paramvalue = id.ToString() });
             var restparams = Newtonsoft.Json.JsonConvert.SerializeObject(lst);
-            return ws.RestCall(restparams);
+            using (RenbeDor.WELRIBEX.SecureWS ws = new RenbeDor.WELRIBEX.SecureWS())
+                return ws.RestCall(restparams);
         }
     }
 }

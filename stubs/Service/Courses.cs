@@ -1,7 +1,7 @@
 // Stand-in for the CMDCAT web service: the professions and disciplines of a course. With an
 // IdCorso above 0, ProfessioneGet and DisciplinaGet return only those that the course's ARP rows
 // name; otherwise they work as <T>Get does. CourseGet also narrows the courses to the states it
-// is given.
+// is given, and ETADisciplinaGet answers the disciplines as rows of a course's disciplines.
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -18,6 +18,16 @@ namespace CMDCATStandIn
         Reply DisciplinaGet(Args args)
         {
             return OfCourse(data.Tables["Disciplina"], "IdDisciplina", args);
+        }
+
+        /// <summary>The disciplines that match, each naming itself as IdDisciplina and no course (IdCorso 0).</summary>
+        Reply ETADisciplinaGet(Args args)
+        {
+            var source = data.Tables["Disciplina"];
+            var table = Plain(source, Matching(source, args));
+            table.Columns.Add("IdCorso", typeof(int), "0");
+            table.Columns.Add("IdDisciplina", typeof(int), "Id");
+            return Reply.Rows(table);
         }
 
         /// <summary>The courses that match the filters and whose TipoStato is in idStati, when that list is not empty.</summary>

@@ -22,7 +22,6 @@ namespace CMDCATStandIn
             { "CourseGet", "ANC" },
             { "ANCGetById", "ANC" },
             { "CourseSessionsGet", "ACS" },
-            { "ETADisciplinaGet", "Disciplina" },
             { "ETAProfessioneGet", "Professione" },
             { "ANRProfessioniGet", "Professione" },
             { "SegreteriaGet", "ASO" },
