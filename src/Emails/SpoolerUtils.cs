@@ -40,8 +40,9 @@ namespace RenbeDor.Emails {
 			// participant tokens built in SendCoursePartecipationConfirmationMail_Links.
 			string Cript = 0 + "$$$" + username;
 			string CryptedUser = OBDAVIO.Lib.Utils.UrlUtils.UrlDecode(OBDAVIO.Lib.Utils.EncryptionUtils.Encrypt(Cript, true, SaltKey));
-			SecureWS ws = new SecureWS();
-			string parms = TemplateParametersForSpoolerMails(new Dictionary<string, string> {
+			string parms;
+			using(SecureWS ws = new SecureWS())
+				parms = TemplateParametersForSpoolerMails(new Dictionary<string, string> {
 				{"ENTE", ws.GetConfig("ApplicationName")},
 				{"BODY", "Gentile " + HtmlText(lastname) + " " + HtmlText(firstname)},
 				{"LINK", string.Format(ws.GetConfig("ExtOpUrlAndParams"), CryptedUser)}
@@ -67,7 +68,9 @@ namespace RenbeDor.Emails {
 		/// </summary>
 		public static void SendCoursePartecipationConfirmationMail_Links(int partecipantId, out string confirmLink, out string cancelLink, out string cancelWithoutNewUserLink, out string certificateLink, out string corsoLink, out string guidaLink) {
 			string Cript = 1 + "$$$" + partecipantId + "$$$" + 1 + "$$$";
-			string adr = new SecureWS().GetConfig("ExtOpUrlAndParams");
+			string adr;
+			using(SecureWS ws = new SecureWS())
+				adr = ws.GetConfig("ExtOpUrlAndParams");
 			confirmLink = string.Format(adr, OBDAVIO.Lib.Utils.UrlUtils.UrlDecode(OBDAVIO.Lib.Utils.EncryptionUtils.Encrypt(Cript, true, SaltKey))) + "&dest=6";
 			cancelLink = string.Format(adr, OBDAVIO.Lib.Utils.UrlUtils.UrlDecode(OBDAVIO.Lib.Utils.EncryptionUtils.Encrypt(Cript, true, SaltKey))) + "&dest=1";
 			cancelWithoutNewUserLink = string.Format(adr, OBDAVIO.Lib.Utils.UrlUtils.UrlDecode(OBDAVIO.Lib.Utils.EncryptionUtils.Encrypt(Cript, true, SaltKey))) + "&dest=1";
@@ -205,9 +208,10 @@ namespace RenbeDor.Emails {
 					CMDWSXResponse wsres = ws.MailBoxSet(0, string.IsNullOrEmpty(receiverMail) ? Partecipante2.Mail : receiverMail, "courseparticipantoverbookingconfirmation.html", parms, 0, false);
 					if(wsres == null || wsres.ErrorCode > 0)
 						Warnings.Add(new KeyValuePair<string, string>("Errore durante invio mail ad utente su EffettuaIscrizione: IdPartecipante = " + Partecipante2.Id,
-							string.Format("ErrorCode: {0} {1} ErrorDescription: {2}", wsres.ErrorCode, Environment.NewLine, wsres.ErrorDescription)));
+							string.Format("ErrorCode: {0} {1} ErrorDescription: {2}", wsres?.ErrorCode, Environment.NewLine, wsres?.ErrorDescription)));
 				}
-			} catch {
+			} catch(Exception ex) {
+				Warnings.Add(new KeyValuePair<string, string>("Errore durante invio mail ad utente su EffettuaIscrizione: IdPartecipante = " + IdPart, ex.Message));
 			}
 			return Warnings;
 		}
@@ -261,7 +265,7 @@ namespace RenbeDor.Emails {
 					CMDWSXResponse wsres = ws.MailBoxSet(0, receiverMail_User, tpl, parms, 0, false);
 					if(wsres == null || wsres.ErrorCode > 0)
 						Warnings.Add(new KeyValuePair<string, string>("Errore durante invio mail ad utente su EffettuaIscrizione: IdPartecipante = " + anpId,
-							string.Format("ErrorCode: {0} {1} ErrorDescription: {2}", wsres.ErrorCode, Environment.NewLine, wsres.ErrorDescription)));
+							string.Format("ErrorCode: {0} {1} ErrorDescription: {2}", wsres?.ErrorCode, Environment.NewLine, wsres?.ErrorDescription)));
 					else {
 						// Two-step queueing: MailBoxSet creates the mailbox entry and returns its
 						// Id in row 0, then MailBoxSetAtt attaches the registration PDF to that
@@ -280,7 +284,7 @@ namespace RenbeDor.Emails {
 					string parms = getParams_CourseSubscriptionMail_Messages(anp, course, false, sessionsHtml, applicationName);
 					CMDWSXResponse wsres = ws.MailBoxSet(0, receiverMail_Secretary, tpl, parms, 0, false);
 					if(wsres == null || wsres.ErrorCode > 0)
-						Warnings.Add(new KeyValuePair<string, string>("Errore durante invio mail a segreteria su EffettuaIscrizione: IdPartecipante = " + anpId, string.Format("ErrorCode: {0} {1} ErrorDescription: {2}", wsres.ErrorCode, Environment.NewLine, wsres.ErrorDescription)));
+						Warnings.Add(new KeyValuePair<string, string>("Errore durante invio mail a segreteria su EffettuaIscrizione: IdPartecipante = " + anpId, string.Format("ErrorCode: {0} {1} ErrorDescription: {2}", wsres?.ErrorCode, Environment.NewLine, wsres?.ErrorDescription)));
 					else {
 						wsres = ws.MailBoxSetAtt(Convert.ToInt32(wsres.DataSet.Tables[0].Rows[0]["Id"]), receiverMail_Secretary, tpl, parms, 0, bytes, false);
 					}
@@ -298,6 +302,8 @@ namespace RenbeDor.Emails {
 			using(SecureWS ws = new SecureWS()) {
 				string parms = getParams_AnnullamentoMail_Messages(Partecipante, course, MailSubject, MailBody, MailDescription);
 				CMDWSXResponse wsres = ws.MailBoxSet(0, Partecipante.Mail, "messageStandardTemplateCorso.html", parms, 0, false);
+				if(wsres == null || wsres.ErrorCode > 0)
+					Warnings.Add(new KeyValuePair<string, string>("Errore durante invio mail di annullamento: IdPartecipante = " + anpId, string.Format("ErrorCode: {0} {1} ErrorDescription: {2}", wsres?.ErrorCode, Environment.NewLine, wsres?.ErrorDescription)));
 			}
 			return Warnings;
 		}
@@ -434,6 +440,7 @@ namespace RenbeDor.Emails {
 				{"QRCODE", qrCodeUrl},
 				{"CustomMailMessage", string.IsNullOrEmpty(anc.CustomMailMessage) ? string.Empty : string.Format("<p>{0}</p>", anc.CustomMailMessage)}
 			});
+			ws.Dispose();
 			return parms;
 		}
 		public static string getParams_AnnullamentoMail_Messages(CMDANP anp, CMDANC anc, string MailSubject, string MailBody, string MailDescription) {
@@ -519,10 +526,11 @@ namespace RenbeDor.Emails {
 						// Keys are used as regex patterns, case-insensitive. The "?" makes the
 						// key's last character optional, so "%ENTE%" and "%ENT%" both match the
 						// key ENTE. Replacements run in dictionary order, so a value that contains
-						// another placeholder can be substituted again by a later key.
+						// another placeholder can be substituted again by a later key. The value is
+						// inserted as it is, so a "$" in it is not read as a substitution.
 						rx = new System.Text.RegularExpressions.Regex("\\%" + kvp.Key + "?\\%", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
-						Messaggio = rx.Replace(Messaggio, kvp.Value);
+						Messaggio = rx.Replace(Messaggio, m => kvp.Value);
 					}
 				}
 
