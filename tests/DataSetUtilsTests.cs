@@ -40,7 +40,7 @@ namespace RenbeDor.Tests
             Assert.Equal(3, DataSetUtils.GetRowValue<int>(back.Rows[2], "Id"));
             Assert.Equal(string.Empty, DataSetUtils.GetRowValue(back.Rows[0], "DeletedOn"));
             Assert.Equal(new[] { "Anna Maria", "Bruno", "Carla" }, DataSetUtils.GetColumnData<string>(back, "Name"));
-            Assert.Equal("1 - A1 - Anna", DataSetUtils.SerializeValues(People(new object[] { 1, "A1", "Anna" }).Rows[0]));
+            Assert.Equal("1 - A1 - Anna - ", DataSetUtils.SerializeValues(People(new object[] { 1, "A1", "Anna" }).Rows[0]));
         }
 
         static DataSet Registry(string mainName, params object[][] mainRows)
@@ -52,6 +52,7 @@ namespace RenbeDor.Tests
             var child = new DataTable(mainName == "Main" ? "Identifica_Laurea" : "Laurea");
             child.Columns.Add("ID_PADRE", typeof(int));
             child.Columns.Add("Titolo", typeof(string));
+            child.Columns.Add("Sede", typeof(string));
             ds.Tables.Add(child);
             return ds;
         }
@@ -78,6 +79,17 @@ namespace RenbeDor.Tests
             DataSetUtils.UpdateDataSet(toUpdate, toImport, "Code", "Main", "Import", "ID_PADRE", "ID_PADRE", null, "DeletedOn");
             Assert.Equal(DataRowState.Added, toUpdate.Tables["Main"].Rows[0].RowState);
             Assert.IsType<DateTime>(toUpdate.Tables["Main"].Rows[0]["DeletedOn"]);
+
+            // A child row with the values of a present one swapped is new; one with no reference key is left out.
+            toUpdate = Registry("Main", new object[] { 1, "A1", "Anna" });
+            toUpdate.Tables["Identifica_Laurea"].Rows.Add(1, "Napoli", "Medicina");
+            toImport = Registry("Import");
+            toImport.Tables["Import"].Columns.Add("ID_PADRE", typeof(int));
+            toImport.Tables["Import"].Rows.Add(null, "A1", "Anna", null, 1);
+            toImport.Tables["Laurea"].Rows.Add(1, "Medicina", "Napoli");
+            toImport.Tables["Laurea"].Rows.Add(null, "Chirurgia", "Salerno");
+            DataSetUtils.UpdateDataSet(toUpdate, toImport, "Code", "Main", "Import", "ID_PADRE", "ID_PADRE", null, null);
+            Assert.Equal(new[] { "Napoli", "Medicina" }, toUpdate.Tables["Identifica_Laurea"].Rows.Cast<DataRow>().Select(r => (string)r["Titolo"]));
         }
 
         [Fact]
@@ -105,12 +117,15 @@ namespace RenbeDor.Tests
 
             var several = RenbeDor.Utils.Utils.SelectDistinct(dt, new[] { "Code", "Name" });
             Assert.Equal(new[] { "Bx", "Ax", "By" }, several.Rows.Cast<DataRow>().Select(r => (string)r[0] + r[1]));
+            var joined = People(new object[] { 1, "ab", "c" }, new object[] { 2, "a", "bc" }, new object[] { 3, "", "x" }, new object[] { 4, null, "x" });
+            Assert.Equal(4, RenbeDor.Utils.Utils.SelectDistinct(joined, new[] { "Code", "Name" }).Rows.Count);
         }
 
         [Fact]
         public void MessagesAreEscapedAndOtpStaysEnabledWithoutKey()
         {
             Assert.Equal("l\\'ora\\r\\nfine", RenbeDor.Utils.Utils.fstrGetCompatileMessage("l'ora\r\nfine"));
+            Assert.Equal(@"C:\\dati\\ e \\\'", RenbeDor.Utils.Utils.fstrGetCompatileMessage(@"C:\dati\ e \'"));
             Assert.True(RenbeDor.Utils.Utils.OTPEnabled());
             Assert.Null(RenbeDor.Utils.Utils.Reports.Directory);
         }

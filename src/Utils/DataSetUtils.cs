@@ -181,9 +181,8 @@ namespace RenbeDor.Utils
             for (int i = 0; i < dr.ItemArray.Count(); i++)
                 res += separator + dr[i];
 
-            // Trim removes any of the separator's characters from both ends, including spaces,
-            // dashes or separator characters that belong to the first or last value.
-            return res.Trim(separator.ToCharArray());
+            // Only the leading separator is removed, so the values keep their own characters.
+            return res.Length > 0 ? res.Substring(separator.Length) : res;
         }
         #endregion
 
@@ -324,9 +323,8 @@ namespace RenbeDor.Utils
                     }
 
                     // Get matched rows for both dataset
-                    var dsToImport_MatchedDtRows = dsToImport_dt.Rows.Cast<DataRow>().Where(drI => (int)drI[dsToImport_refKey] == importKeyId);
-                    // A null or non-int reference key in the import table throws on the cast,
-                    // unlike the DBNull check on this side.
+                    // A row with a null reference key matches nothing, as on this side.
+                    var dsToImport_MatchedDtRows = dsToImport_dt.Rows.Cast<DataRow>().Where(drI => drI[dsToImport_refKey] != DBNull.Value && (int)drI[dsToImport_refKey] == importKeyId);
                     var dsToUpdate_MatchedDtRows = dsToUpdate_dt.Rows.Cast<DataRow>().Where(drD =>
                         drD[dsToUpdate_refKey] != DBNull.Value
                         // Match the ref i.e. DatiAmministrativi.ID_PADRE = ID
@@ -350,8 +348,8 @@ namespace RenbeDor.Utils
                     { 
                         // If we can't find a row to update, just add it to the dataset to update
                         bool found = false;
-                        // Rows are considered equal only by summed hash, so unequal rows with
-                        // equal sums are treated as already present.
+                        // Rows are considered equal only by their combined hash, so unequal rows
+                        // with equal hashes are treated as already present.
                         int drM_ImportHash = hashEqComparer.GetHashCode(drMatchedToImport);
 
                         foreach (DataRow drMatchedToUpdate in dsToUpdate_MatchedDtRows)
@@ -483,10 +481,9 @@ namespace RenbeDor.Utils
                 }
                 else
                 {
-                    // Copies only when hashes differ, so distinct values with equal hashes are not
-                    // updated.
+                    // Copies only when the values differ.
                     foreach (DataColumn dc in colsIntersect)
-                        if (drToUpdate[dc.ColumnName].GetHashCode() != drImport[dc.ColumnName].GetHashCode())
+                        if (!Equals(drToUpdate[dc.ColumnName], drImport[dc.ColumnName]))
                         {
                             drToUpdate[dc.ColumnName] = drImport[dc.ColumnName];
                         }
@@ -604,8 +601,8 @@ namespace RenbeDor.Utils
         }
 
         /// <summary>
-        /// Treats rows as equal when their hash sums match. Equals carries collision risk because
-        /// it compares hashes, not values.
+        /// Treats rows as equal when their combined hashes match. Equals carries collision risk
+        /// because it compares hashes, not values.
         /// </summary>
         public class DataRowHashEqualityComparer : IEqualityComparer<DataRow>
         {
@@ -652,10 +649,12 @@ namespace RenbeDor.Utils
             {
                 int hashVal = 0;
 
-                // Sum the value of each column object
-                // This mimicks hashCode sum implementations
+                // Combine the value of each column object
+                // This mimicks hashCode implementations
                 foreach (KeyValuePair<string, Type> col in dcList)
                 {
+                    // Each column shifts what came before, so values swapped between columns hash apart.
+                    hashVal *= 31;
                     object obj = dr[col.Key];
 
                     // DBNull columns add nothing, so null and a value hashing to 0 look alike.
@@ -695,7 +694,6 @@ namespace RenbeDor.Utils
                     }
                 }
 
-                // Sum is order-independent: swapping values between columns keeps the hash.
                 // Overflow wraps in the default unchecked context.
                 return hashVal;
             }

@@ -9,8 +9,9 @@ namespace RenbeDor.Utils
     {
         public static string fstrGetCompatileMessage(string MessaggioOrignale)
         {            
-            // Escapes quotes and newlines, e.g. for embedding in a single-quoted script string;
-            // backslashes are left as they are.
+            // Escapes backslashes, quotes and newlines, e.g. for embedding in a single-quoted
+            // script string.
+            MessaggioOrignale = MessaggioOrignale.Replace("\\", "\\\\");
             MessaggioOrignale = MessaggioOrignale.Replace("\'", "\\\'");
             MessaggioOrignale = MessaggioOrignale.Replace("\r", "\\r");
             MessaggioOrignale = MessaggioOrignale.Replace("\n", "\\n");            
@@ -88,11 +89,11 @@ namespace RenbeDor.Utils
                 newRow = newTable.NewRow();
                 for (i = 0; i < intNoColVars; i++)
                 {
-                    sb.Append(dr[pColumnNames[i]].ToString());
+                    sb.Append(dr[pColumnNames[i]] == DBNull.Value ? "\0" : dr[pColumnNames[i]].ToString().Length + ":" + dr[pColumnNames[i]]);
                     newRow[pColumnNames[i]] = dr[pColumnNames[i]];
                 }
-                // Values are concatenated without a separator, so ("ab","c") and ("a","bc") count
-                // as duplicates.
+                // Each value goes into the key with its length, and DBNull as "\0", so ("ab","c")
+                // and ("a","bc"), or "" and DBNull, stay apart.
                 if (!htDupChecker.ContainsKey(sb.ToString()))
                 {
                     htDupChecker.Add(sb.ToString(), null);
