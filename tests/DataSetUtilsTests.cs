@@ -80,15 +80,21 @@ namespace RenbeDor.Tests
             Assert.Equal(DataRowState.Added, toUpdate.Tables["Main"].Rows[0].RowState);
             Assert.IsType<DateTime>(toUpdate.Tables["Main"].Rows[0]["DeletedOn"]);
 
-            // A child row with the values of a present one swapped is new; one with no reference key is left out.
-            toUpdate = Registry("Main", new object[] { 1, "A1", "Anna" });
-            toUpdate.Tables["Identifica_Laurea"].Rows.Add(1, "Napoli", "Medicina");
+            // A child row that is present, keyed by the other side's id and with a year as text, is not imported again, on a
+            // second run either; one with the values of a present one swapped is new; one with no reference key is left out.
+            toUpdate = Registry("Main", new object[] { 2, "B2", "Bruno" }, new object[] { 1, "A1", "Anna" });
+            toUpdate.Tables["Identifica_Laurea"].Columns.Add("Anno", typeof(int));
+            toUpdate.Tables["Identifica_Laurea"].Rows.Add(1, "Napoli", "Medicina", 2000);
             toImport = Registry("Import");
             toImport.Tables["Import"].Columns.Add("ID_PADRE", typeof(int));
-            toImport.Tables["Import"].Rows.Add(null, "A1", "Anna", null, 1);
-            toImport.Tables["Laurea"].Rows.Add(1, "Medicina", "Napoli");
-            toImport.Tables["Laurea"].Rows.Add(null, "Chirurgia", "Salerno");
+            toImport.Tables["Import"].Rows.Add(null, "A1", "Anna", null, 7);
+            toImport.Tables["Laurea"].Columns.Add("Anno", typeof(string));
+            toImport.Tables["Laurea"].Rows.Add(7, "Napoli", "Medicina", "2000");
+            toImport.Tables["Laurea"].Rows.Add(7, "Medicina", "Napoli", "2000");
+            toImport.Tables["Laurea"].Rows.Add(null, "Chirurgia", "Salerno", "2001");
             DataSetUtils.UpdateDataSet(toUpdate, toImport, "Code", "Main", "Import", "ID_PADRE", "ID_PADRE", null, null);
+            DataSetUtils.UpdateDataSet(toUpdate, toImport, "Code", "Main", "Import", "ID_PADRE", "ID_PADRE", null, null);
+            Assert.Single(toUpdate.Tables["Main"].Rows);
             Assert.Equal(new[] { "Napoli", "Medicina" }, toUpdate.Tables["Identifica_Laurea"].Rows.Cast<DataRow>().Select(r => (string)r["Titolo"]));
         }
 

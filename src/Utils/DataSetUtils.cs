@@ -238,7 +238,8 @@ namespace RenbeDor.Utils
             DataTable dsToImport_dtMain = dsToImport.Tables[dsToImport_mainTableName];
 
             // Foreach row to update of dataTable on dataset to update
-            foreach (DataRow dsToUpdate_drMain in dsToUpdate_dtMain.Rows)
+            // ToList snapshots the rows, since deleting an added row removes it from the table.
+            foreach (DataRow dsToUpdate_drMain in dsToUpdate_dtMain.Rows.Cast<DataRow>().ToList())
             {
                 // For each row of the main dataTable of the dataSet to update
                 // Find the match on dsToImport
@@ -336,6 +337,9 @@ namespace RenbeDor.Utils
                     IDictionary<string, Type> dcList = IntersectDataColumnsNameType(dsToImport_dt, dsToUpdate_dt, 
                         string.IsNullOrEmpty(dateTimeConversionFormat) ? 
                         DataColumnsIntersectionType.PreferStringTypes : DataColumnsIntersectionType.AvoidStringTypes);
+                    // The reference keys hold different ids on the two sides, so they are not hashed.
+                    dcList.Remove(dsToUpdate_refKey);
+                    dcList.Remove(dsToImport_refKey);
 
                     // Construct new equality comparer (sensitive equality comparer can be set up by passing the list of dataColumns to consider
                     // in order to construct the comparer of DataRow). We will use name and type for that comparer
@@ -689,8 +693,8 @@ namespace RenbeDor.Utils
                     }
                     else
                     {
-                        // Cast as default
-                        hashVal += obj.GetHashCode();
+                        // Cast as default; a string column hashes the text, whatever type the cell has
+                        hashVal += (col.Value == typeof(string) ? obj.ToString() : obj).GetHashCode();
                     }
                 }
 
