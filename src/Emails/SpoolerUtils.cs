@@ -271,6 +271,9 @@ namespace RenbeDor.Emails {
 						// Id in row 0, then MailBoxSetAtt attaches the registration PDF to that
 						// same entry.
 						wsres = ws.MailBoxSetAtt(Convert.ToInt32(wsres.DataSet.Tables[0].Rows[0]["Id"]), receiverMail_User, tpl, parms, 0, bytes, false);
+						if(wsres == null || wsres.ErrorCode > 0)
+							Warnings.Add(new KeyValuePair<string, string>("Errore durante invio allegato ad utente su EffettuaIscrizione: IdPartecipante = " + anpId,
+								string.Format("ErrorCode: {0} {1} ErrorDescription: {2}", wsres?.ErrorCode, Environment.NewLine, wsres?.ErrorDescription)));
 					}
 				}
 				if(sendToSecretary) {
@@ -287,6 +290,8 @@ namespace RenbeDor.Emails {
 						Warnings.Add(new KeyValuePair<string, string>("Errore durante invio mail a segreteria su EffettuaIscrizione: IdPartecipante = " + anpId, string.Format("ErrorCode: {0} {1} ErrorDescription: {2}", wsres?.ErrorCode, Environment.NewLine, wsres?.ErrorDescription)));
 					else {
 						wsres = ws.MailBoxSetAtt(Convert.ToInt32(wsres.DataSet.Tables[0].Rows[0]["Id"]), receiverMail_Secretary, tpl, parms, 0, bytes, false);
+						if(wsres == null || wsres.ErrorCode > 0)
+							Warnings.Add(new KeyValuePair<string, string>("Errore durante invio allegato a segreteria su EffettuaIscrizione: IdPartecipante = " + anpId, string.Format("ErrorCode: {0} {1} ErrorDescription: {2}", wsres?.ErrorCode, Environment.NewLine, wsres?.ErrorDescription)));
 					}
 				}
 			}
