@@ -208,7 +208,7 @@ namespace RenbeDor.Emails {
 					CMDWSXResponse wsres = ws.MailBoxSet(0, string.IsNullOrEmpty(receiverMail) ? Partecipante2.Mail : receiverMail, "courseparticipantoverbookingconfirmation.html", parms, 0, false);
 					if(wsres == null || wsres.ErrorCode > 0)
 						Warnings.Add(new KeyValuePair<string, string>("Errore durante invio mail ad utente su EffettuaIscrizione: IdPartecipante = " + Partecipante2.Id,
-							string.Format("ErrorCode: {0} {1} ErrorDescription: {2}", wsres?.ErrorCode, Environment.NewLine, wsres?.ErrorDescription)));
+							ResponseError(wsres)));
 				}
 			} catch(Exception ex) {
 				Warnings.Add(new KeyValuePair<string, string>("Errore durante invio mail ad utente su EffettuaIscrizione: IdPartecipante = " + IdPart, ex.Message));
@@ -265,7 +265,7 @@ namespace RenbeDor.Emails {
 					CMDWSXResponse wsres = ws.MailBoxSet(0, receiverMail_User, tpl, parms, 0, false);
 					if(wsres == null || wsres.ErrorCode > 0)
 						Warnings.Add(new KeyValuePair<string, string>("Errore durante invio mail ad utente su EffettuaIscrizione: IdPartecipante = " + anpId,
-							string.Format("ErrorCode: {0} {1} ErrorDescription: {2}", wsres?.ErrorCode, Environment.NewLine, wsres?.ErrorDescription)));
+							ResponseError(wsres)));
 					else {
 						// Two-step queueing: MailBoxSet creates the mailbox entry and returns its
 						// Id in row 0, then MailBoxSetAtt attaches the registration PDF to that
@@ -273,7 +273,7 @@ namespace RenbeDor.Emails {
 						wsres = ws.MailBoxSetAtt(Convert.ToInt32(wsres.DataSet.Tables[0].Rows[0]["Id"]), receiverMail_User, tpl, parms, 0, bytes, false);
 						if(wsres == null || wsres.ErrorCode > 0)
 							Warnings.Add(new KeyValuePair<string, string>("Errore durante invio allegato ad utente su EffettuaIscrizione: IdPartecipante = " + anpId,
-								string.Format("ErrorCode: {0} {1} ErrorDescription: {2}", wsres?.ErrorCode, Environment.NewLine, wsres?.ErrorDescription)));
+								ResponseError(wsres)));
 					}
 				}
 				if(sendToSecretary) {
@@ -287,11 +287,11 @@ namespace RenbeDor.Emails {
 					string parms = getParams_CourseSubscriptionMail_Messages(anp, course, false, sessionsHtml, applicationName);
 					CMDWSXResponse wsres = ws.MailBoxSet(0, receiverMail_Secretary, tpl, parms, 0, false);
 					if(wsres == null || wsres.ErrorCode > 0)
-						Warnings.Add(new KeyValuePair<string, string>("Errore durante invio mail a segreteria su EffettuaIscrizione: IdPartecipante = " + anpId, string.Format("ErrorCode: {0} {1} ErrorDescription: {2}", wsres?.ErrorCode, Environment.NewLine, wsres?.ErrorDescription)));
+						Warnings.Add(new KeyValuePair<string, string>("Errore durante invio mail a segreteria su EffettuaIscrizione: IdPartecipante = " + anpId, ResponseError(wsres)));
 					else {
 						wsres = ws.MailBoxSetAtt(Convert.ToInt32(wsres.DataSet.Tables[0].Rows[0]["Id"]), receiverMail_Secretary, tpl, parms, 0, bytes, false);
 						if(wsres == null || wsres.ErrorCode > 0)
-							Warnings.Add(new KeyValuePair<string, string>("Errore durante invio allegato a segreteria su EffettuaIscrizione: IdPartecipante = " + anpId, string.Format("ErrorCode: {0} {1} ErrorDescription: {2}", wsres?.ErrorCode, Environment.NewLine, wsres?.ErrorDescription)));
+							Warnings.Add(new KeyValuePair<string, string>("Errore durante invio allegato a segreteria su EffettuaIscrizione: IdPartecipante = " + anpId, ResponseError(wsres)));
 					}
 				}
 			}
@@ -308,7 +308,7 @@ namespace RenbeDor.Emails {
 				string parms = getParams_AnnullamentoMail_Messages(Partecipante, course, MailSubject, MailBody, MailDescription);
 				CMDWSXResponse wsres = ws.MailBoxSet(0, Partecipante.Mail, "messageStandardTemplateCorso.html", parms, 0, false);
 				if(wsres == null || wsres.ErrorCode > 0)
-					Warnings.Add(new KeyValuePair<string, string>("Errore durante invio mail di annullamento: IdPartecipante = " + anpId, string.Format("ErrorCode: {0} {1} ErrorDescription: {2}", wsres?.ErrorCode, Environment.NewLine, wsres?.ErrorDescription)));
+					Warnings.Add(new KeyValuePair<string, string>("Errore durante invio mail di annullamento: IdPartecipante = " + anpId, ResponseError(wsres)));
 			}
 			return Warnings;
 		}
@@ -606,6 +606,11 @@ namespace RenbeDor.Emails {
 
 		private static string HtmlText(string value) {
 			return System.Net.WebUtility.HtmlEncode(value);
+		}
+
+		/// <summary>The error code and description of a failed response, empty ones when there is none.</summary>
+		private static string ResponseError(CMDWSXResponse wsres) {
+			return string.Format("ErrorCode: {0} {1} ErrorDescription: {2}", wsres?.ErrorCode, Environment.NewLine, wsres?.ErrorDescription);
 		}
 		#endregion
 	}
