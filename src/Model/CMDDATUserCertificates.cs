@@ -83,8 +83,8 @@ namespace RenbeDor.Model
         public CMDWSXResponse Save(byte[] filebyte)
         {
             var ws = new SecureWS();
-            string filename = ws.GetConfig("CertificateFolder");
-            if (ws.FileUpload(filebyte, System.IO.Path.Combine(ws.GetConfig("CertificateFolder"), FileName), true, ref filename))
+            string errMsg = ws.GetConfig("CertificateFolder");
+            if (ws.FileUpload(filebyte, System.IO.Path.Combine(ws.GetConfig("CertificateFolder"), FileName), true, ref errMsg))
             {
                 var resp = saveEntity(ws);
                 if (resp.Result)
