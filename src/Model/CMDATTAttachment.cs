@@ -158,7 +158,7 @@ namespace RenbeDor.Model
                 CMDACM acm = new CMDACM();
                 CMDFile file = new CMDFile();
                 CMDARS ars = new CMDARS();
-                CMDACS anr = new CMDACS();
+                CMDACS acs = new CMDACS();
                 CMDANR relatore = new CMDANR();
                 CMDFirstMessage frstmsg = new CMDFirstMessage();
                 CMDDATUserCard uc = new CMDDATUserCard();
@@ -181,7 +181,7 @@ namespace RenbeDor.Model
                 else if (m_ReferenceTypeCode == CMDDATReferenceAllegato.MaterialeDidatticoSessione)
                 {
                     // The session-material reference is loaded through a CMDACS instance.
-                    anr.Load(Convert.ToInt32(ReferenceCode));
+                    acs.Load(Convert.ToInt32(ReferenceCode));
                 }
                 else if (m_ReferenceTypeCode == CMDDATReferenceAllegato.CurriculumCorso)
                 {
@@ -245,8 +245,8 @@ namespace RenbeDor.Model
                         acm.Save();
                         break;
                     case CMDDATTipoAllegati.FileMaterialeDidatticoSessione:
-                        anr.Attachments = "";
-                        anr.Save();
+                        acs.Attachments = "";
+                        acs.Save();
                         break;
                     case CMDDATTipoAllegati.FileCMDFile:
                         file.FilePath = "";
@@ -284,7 +284,7 @@ namespace RenbeDor.Model
         public bool Save()
         {
             // Appended to the error message on failure. It is never changed here.
-            string e = "NESSUNO";
+            string dettaglio = "NESSUNO";
             try
             {
                 // The stored name is the file time of the moment, "_SSS_" and the bare client
@@ -464,7 +464,7 @@ namespace RenbeDor.Model
                 return true;
             }
             catch (Exception err) {
-                m_LastError = err.Message + " " + e;
+                m_LastError = err.Message + " " + dettaglio;
                 return false;
 
             }
