@@ -89,8 +89,8 @@ namespace RenbeDor.Model
 
         public bool Load(string userCode, string password)
         {
-            string m = "";
-            if (!Load(userCode, ref m))
+            string message = "";
+            if (!Load(userCode, ref message))
             {
                 return false;
             }
