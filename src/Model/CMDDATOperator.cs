@@ -134,8 +134,7 @@ namespace RenbeDor.Model
 
         public bool Load(string code, string password)
         {
-            bool ret = this.load(ws => ws.OperatorGet(code, string.Empty, string.Empty,0));
-            if (!ret) return false;
+            if (!this.load(ws => ws.OperatorGet(code, string.Empty, string.Empty,0))) return false;
             else if (!string.IsNullOrEmpty(this.LastError))
             {
                 this.LastError = "Invalid username";
