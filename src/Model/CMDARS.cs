@@ -22,9 +22,9 @@ namespace RenbeDor.Model {
         public string FileCurriculum { get; set; }
 		public string Nominativo { 
 			get {
-				CMDANR reratore = new CMDANR();
-				reratore.Load(IdRelatore); 
-				return reratore.Nome+" "+reratore.Cognome;
+				CMDANR relatore = new CMDANR();
+				relatore.Load(IdRelatore); 
+				return relatore.Nome+" "+relatore.Cognome;
 			} 
 		}
 		public string Qualifica { get; set; }
