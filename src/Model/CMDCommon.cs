@@ -349,9 +349,7 @@ namespace RenbeDor.Model
             try
             {
                 WELRIBEX.SecureWS ws = new RenbeDor.WELRIBEX.SecureWS();
-                bool result = ws.SendMailAttestatoSessione(CourseId, SessionId, anpid);
-
-                return result;
+                return ws.SendMailAttestatoSessione(CourseId, SessionId, anpid);
             }
             catch (Exception ex)
             {
@@ -1375,8 +1373,7 @@ namespace RenbeDor.Model
         /// </summary>
         public static string GetPath_SmartCard(WELRIBEX.SecureWS ws)
         {
-            string path = ws.GetConfig("AttachmentSpoolRoot") + "\\Foto SmartCard\\";
-            return path;
+            return ws.GetConfig("AttachmentSpoolRoot") + "\\Foto SmartCard\\";
         }
 
         /// <summary>
