@@ -261,7 +261,6 @@ namespace RenbeDor.Model
             {
                 /*provo a vedere se c e' gia' un flag attivo di Accesso alla sessione*/
                 WELRIBEX.CMDWSXResponse respAPTGetAccesso = ws.APTGet(idSessione, idAnp, "I", -1);
-                WELRIBEX.CMDWSXResponse respAPTInsert;
                 if (respAPTGetAccesso.DataSet.Tables[0].Rows.Count == 0)
                 {
                     /*se non l'ho trovato, invio la mail di accesso*/
@@ -271,7 +270,7 @@ namespace RenbeDor.Model
                 }
                 /*dopo aver mandato la mail, inserisco il Flag di accesso in APT*/
                 if (modo == "I" || modo == "A")
-                    respAPTInsert = ws.APTSet(idSessione, idAnp, "I");
+                    ws.APTSet(idSessione, idAnp, "I");
             }
         }
         #endregion APT
