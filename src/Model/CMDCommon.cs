@@ -529,7 +529,7 @@ namespace RenbeDor.Model
             }
         }
 
-        #endregion APT
+        #endregion APC
         #region ACP
         public static DataTable FirstMessageGet(int id, int messageSpoolerId, int visualizzationType, int showActiveOnly)
         {
@@ -1158,7 +1158,7 @@ namespace RenbeDor.Model
             }
         }
 
-        #endregion ACP APD
+        #endregion ACP
         #region APD
         public static DataTable APCGet(int id, string codiceMinisteriale, string descrizione)
         {
