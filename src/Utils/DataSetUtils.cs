@@ -116,18 +116,18 @@ namespace RenbeDor.Utils
             if (eqComparer == null)
                 eqComparer = new DataColumnNameEqualityComparer();
 
-            var list1 = dt1.Columns.Cast<DataColumn>();
-            var list2 = dt2.Columns.Cast<DataColumn>();
+            var columns1 = dt1.Columns.Cast<DataColumn>();
+            var columns2 = dt2.Columns.Cast<DataColumn>();
 
             // Get set of not-equal columns in A
-            messages = list1.Except(list2, eqComparer).ToList();
+            messages = columns1.Except(columns2, eqComparer).ToList();
 
             // Only a difference on dt1's side makes the result false.
             if (messages.Count() > 0)
                 return false;
 
             // Get set of not-equal columns in B
-            messages = list2.Except(list1, eqComparer).ToList();
+            messages = columns2.Except(columns1, eqComparer).ToList();
 
             return true;
         }
@@ -149,15 +149,15 @@ namespace RenbeDor.Utils
                 drEqComparer = new DataRowHashEqualityComparer(dColumns);
             }
 
-            var list1 = dtOld.Rows.Cast<DataRow>();
-            var list2 = dtNew.Rows.Cast<DataRow>();
+            var oldRows = dtOld.Rows.Cast<DataRow>();
+            var newRows = dtNew.Rows.Cast<DataRow>();
             List<DataRow> res = new List<DataRow>();
             
-            foreach (DataRow drNew in list2)
+            foreach (DataRow drNew in newRows)
             {
                 int drNewH = drEqComparer.GetHashCode(drNew);
 
-                if (!list1.Any(drOld =>
+                if (!oldRows.Any(drOld =>
                 {
                     return drEqComparer.GetHashCode(drOld) == drNewH;
                 }))
@@ -166,9 +166,7 @@ namespace RenbeDor.Utils
                 }
             }
 
-            var resIE = (IEnumerable<DataRow>)res;
-
-            return resIE;
+            return res;
         }
 
         /// <summary>
@@ -635,10 +633,10 @@ namespace RenbeDor.Utils
             
             public bool Equals(DataRow dc1, DataRow dc2)
             {
-                int dsAHash = this.GetHashCode(dc1);
-                int dsBHash = this.GetHashCode(dc2);
+                int hash1 = this.GetHashCode(dc1);
+                int hash2 = this.GetHashCode(dc2);
 
-                return dsAHash == dsBHash;
+                return hash1 == hash2;
             }
 
             public int GetHashCode(DataRow dr)
@@ -659,16 +657,16 @@ namespace RenbeDor.Utils
                 {
                     // Each column shifts what came before, so values swapped between columns hash apart.
                     hashVal *= 31;
-                    object obj = dr[col.Key];
+                    object cellValue = dr[col.Key];
 
                     // DBNull columns add nothing, so null and a value hashing to 0 look alike.
-                    if (obj == DBNull.Value)
+                    if (cellValue == DBNull.Value)
                         continue;
 
                     // Smaller than 0 date
-                    if(col.Value == typeof(DateTime) && obj.ToString() == "")
+                    if(col.Value == typeof(DateTime) && cellValue.ToString() == "")
                     {
-                        obj = DateTime.MinValue;
+                        cellValue = DateTime.MinValue;
                     }
 
                     // With a format, values differing only below its precision hash alike, e.g.
@@ -678,23 +676,23 @@ namespace RenbeDor.Utils
                         // Cast as date
 
                         if (string.IsNullOrEmpty(dateTimeFormat))
-                            hashVal += DateTime.Parse(obj.ToString()).GetHashCode();
+                            hashVal += DateTime.Parse(cellValue.ToString()).GetHashCode();
                         else
-                            hashVal += DateTime.Parse(obj.ToString()).ToString(dateTimeFormat).GetHashCode();
+                            hashVal += DateTime.Parse(cellValue.ToString()).ToString(dateTimeFormat).GetHashCode();
                     }
                     else if (col.Value == typeof(int))
                     {
                         // Parsing lets "5" and 5 hash alike between string and typed columns.
-                        hashVal += int.Parse(obj.ToString()).GetHashCode();
+                        hashVal += int.Parse(cellValue.ToString()).GetHashCode();
                     }
                     else if (col.Value == typeof(double))
                     {
-                        hashVal += double.Parse(obj.ToString()).GetHashCode();
+                        hashVal += double.Parse(cellValue.ToString()).GetHashCode();
                     }
                     else
                     {
                         // Cast as default; a string column hashes the text, whatever type the cell has
-                        hashVal += (col.Value == typeof(string) ? obj.ToString() : obj).GetHashCode();
+                        hashVal += (col.Value == typeof(string) ? cellValue.ToString() : cellValue).GetHashCode();
                     }
                 }
 
