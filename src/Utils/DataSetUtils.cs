@@ -373,8 +373,8 @@ namespace RenbeDor.Utils
                             // for the tables we are going to import
 
                             #region Check for incorrect dates
-                            if (drMatchedToImport.Table.TableName.ToString() == "DatiAlbo"
-                                || drMatchedToImport.Table.TableName.ToString() == "DatiOrdine")
+                            if (drMatchedToImport.Table.TableName == "DatiAlbo"
+                                || drMatchedToImport.Table.TableName == "DatiOrdine")
                             {
                                 // Any of these date values lacking "-" (e.g. empty or
                                 // "01/02/2000") is replaced with "1900-01-01" before import. This
