@@ -201,13 +201,13 @@ namespace RenbeDor.Emails {
 						{"LINK4", guidaLink}
 					});
 
-					CMDANP Partecipante2 = new CMDANP();
-					Partecipante2.Load(IdPart);
+					CMDANP Partecipante = new CMDANP();
+					Partecipante.Load(IdPart);
 					// The mail goes to the participant loaded from IdPart, unless an explicit
 					// receiverMail overrides it.
-					CMDWSXResponse wsres = ws.MailBoxSet(0, string.IsNullOrEmpty(receiverMail) ? Partecipante2.Mail : receiverMail, "courseparticipantoverbookingconfirmation.html", parms, 0, false);
+					CMDWSXResponse wsres = ws.MailBoxSet(0, string.IsNullOrEmpty(receiverMail) ? Partecipante.Mail : receiverMail, "courseparticipantoverbookingconfirmation.html", parms, 0, false);
 					if(wsres == null || wsres.ErrorCode > 0)
-						Warnings.Add(new KeyValuePair<string, string>("Errore durante invio mail ad utente su EffettuaIscrizione: IdPartecipante = " + Partecipante2.Id,
+						Warnings.Add(new KeyValuePair<string, string>("Errore durante invio mail ad utente su EffettuaIscrizione: IdPartecipante = " + Partecipante.Id,
 							ResponseError(wsres)));
 				}
 			} catch(Exception ex) {
@@ -396,8 +396,8 @@ namespace RenbeDor.Emails {
 			barCodeUrl = ws.GetConfig("SiteUrlSpoolRoot") + "Corsi/" + anc.Id.ToString() + "/Partecipanti/" + anp.Id.ToString() + ".jpeg";
 
 			string qrCodePath = ws.GetConfig("AttachmentSpoolRoot") + "Corsi\\" + anc.Id.ToString() + "\\Partecipanti\\qr_" + anp.Id.ToString() + ".jpeg";
-			byte[] barCodeArray = OBDAVIO.Lib.Data.Coding.QRCode.Encode(anp.CodiceFiscale.ToUpper(), 100);
-			ws.FileUpload(barCodeArray, qrCodePath, true, ref errMsg);
+			byte[] qrCodeArray = OBDAVIO.Lib.Data.Coding.QRCode.Encode(anp.CodiceFiscale.ToUpper(), 100);
+			ws.FileUpload(qrCodeArray, qrCodePath, true, ref errMsg);
 			qrCodeUrl = ws.GetConfig("SiteUrlSpoolRoot") + "Corsi/" + anc.Id.ToString() + "/Partecipanti/qr_" + anp.Id.ToString() + ".jpeg";
 
 			string parms = TemplateParametersForSpoolerMails(new Dictionary<string, string> { { "ENTE", ws.GetConfig("ApplicationName") },
@@ -458,14 +458,13 @@ namespace RenbeDor.Emails {
 			string confirmLink, cancelLink, cancelWithoutNewUserLink, certificateLink, corsoLink, guidaLink;
 			SendCoursePartecipationConfirmationMail_Links(anp.Id, out confirmLink, out cancelLink, out cancelWithoutNewUserLink, out certificateLink, out corsoLink, out guidaLink);
 
-			string parms = TemplateParametersForSpoolerMails(new Dictionary<string, string> {
+			return TemplateParametersForSpoolerMails(new Dictionary<string, string> {
 				{"ENTE", anc.Titolo},
 				{"SUBJECT", MailSubject},
 				{"DESCRIPTION", MailDescription},
 				{"BODY", MailBody},
 				{"LINK", cancelWithoutNewUserLink}
 			});
-			return parms;
 		}
 
 		public static string GetHtml_SessionList(int idCourse, int selSessionId) {
@@ -501,8 +500,7 @@ namespace RenbeDor.Emails {
 			// Italian culture.
 			string strtpl = "{0:dddd d MMMM, yyyy - HH:mm}";
 			// Row values are inserted without HTML encoding.
-			string retRow = "<tr><th>Descrizione: </th><td colspan='3'><i>" + row["Descrizione"] + "</i></td></tr><tr><th>da:</th><td>" + string.Format(strtpl, row["DataInizio"]) + "</td><th>a:</th><td>" + string.Format(strtpl, row["DataFine"]) + "</td></tr><tr><th>Sede:</th><td colspan='3'>" + row["Sede"] + "</td></tr><tr><th></th><td colspan='3'>" + row["Indirizzo"] + "</td></tr>";
-			return retRow;
+			return "<tr><th>Descrizione: </th><td colspan='3'><i>" + row["Descrizione"] + "</i></td></tr><tr><th>da:</th><td>" + string.Format(strtpl, row["DataInizio"]) + "</td><th>a:</th><td>" + string.Format(strtpl, row["DataFine"]) + "</td></tr><tr><th>Sede:</th><td colspan='3'>" + row["Sede"] + "</td></tr><tr><th></th><td colspan='3'>" + row["Indirizzo"] + "</td></tr>";
 		}
 
 		public static string GetParametrizedHtml(string mailTemplateName, string param) {
@@ -578,8 +576,8 @@ namespace RenbeDor.Emails {
 					byte[] barcodeArray = OBDAVIO.Lib.Data.Coding.QRCode.Encode(dr["CodiceFiscale"].ToString().ToUpper(), 100);
 					dr["QrCode"] = barcodeArray;
 					string barCodeFontFile = CMDCommon.Getkey("BarCodeFontFile");
-					string barCodeFontPath = CMDCommon.Getkey("BarCodeFontFamily");
-					barcodeArray = OBDAVIO.Lib.Data.Coding.BarCode39.Encode(dr["CodiceFiscale"].ToString().ToUpper(), 72, false, string.Empty, barCodeFontPath, barCodeFontFile);
+					string barCodeFontFamily = CMDCommon.Getkey("BarCodeFontFamily");
+					barcodeArray = OBDAVIO.Lib.Data.Coding.BarCode39.Encode(dr["CodiceFiscale"].ToString().ToUpper(), 72, false, string.Empty, barCodeFontFamily, barCodeFontFile);
 					dr["BarCode"] = barcodeArray;
 					dr["DataCorso"] = corso.DataInizio.ToString();
 					dr["Titolo"] = corso.Titolo;
