@@ -441,13 +441,13 @@ namespace RenbeDor.Utils
             // Rows whose key is not a string get null and match other rows with a null key.
             foreach (DataRow drImport in dtToImport.Rows)
             {
-                string drImportl_compareValue = drImport[dt_compareColumnName] as string;
+                string drImport_compareValue = drImport[dt_compareColumnName] as string;
                 // Match ime-databaseIME 
                 var drToUpdate = dtToUpdate.Rows.Cast<DataRow>()
                 .FirstOrDefault(dr => 
                     string.Equals(
                         dr[dt_compareColumnName] as string,
-                        drImportl_compareValue,
+                        drImport_compareValue,
                         StringComparison.InvariantCultureIgnoreCase)
                 );
 
@@ -457,13 +457,13 @@ namespace RenbeDor.Utils
                 {
                     // Falls back to the import's previous key value, still compared against the
                     // current key column of dtToUpdate.
-                    drImportl_compareValue = drImport[dt_compareOldColumnName] as string;
+                    drImport_compareValue = drImport[dt_compareOldColumnName] as string;
 
                     drToUpdate = dtToUpdate.Rows.Cast<DataRow>()
                     .FirstOrDefault(dr =>
                         string.Equals(
                             dr[dt_compareColumnName] as string,
-                            drImportl_compareValue,
+                            drImport_compareValue,
                             StringComparison.InvariantCultureIgnoreCase)
                     );
                 }
