@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using RenbeDor.Model;
+using RenbeDor.Model.Types;
 using RenbeDor.WELRIBEX;
 using Xunit;
 
@@ -59,7 +60,7 @@ namespace RenbeDor.Tests
                 string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, -1, -1, string.Empty, -1, string.Empty, string.Empty, true, null, null, string.Empty);
             Assert.DoesNotContain(3, ecm.Rows.Cast<DataRow>().Select(r => (int)r["Id"]));
 
-            DataTable second = CMDCommon.ANCGet(2, 1, new[] { 5 }, 2026);
+            DataTable second = CMDCommon.ANCGet(2, 1, new[] { (int)CMDENUStatoEvento.SegreterieOperative }, 2026);
             Assert.Empty(second.Rows);
         }
 

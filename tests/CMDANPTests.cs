@@ -28,7 +28,7 @@ namespace RenbeDor.Tests
         public void ParticipantIsSavedLoadedBackAndDeleted()
         {
             var anp = new CMDANP { IdCorso = 2, IdSessioneCorso = 3, Nome = "Paolo", Cognome = "Greco", CodiceFiscale = "GRCPLA80A01F839U", Mail = "paolo.greco@example.it", DataNascita = new DateTime(1980, 1, 1),
-                TipoProfessione = 1, TipoDisciplina = 10, Esterno = 1, TipoStatoIscrizione = 3, IscrizioneOrdineMediciNum = "NA-1234", DataInserimento = new DateTime(2026, 4, 1, 10, 0, 0) };
+                TipoProfessione = 1, TipoDisciplina = 10, Esterno = 1, TipoStatoIscrizione = (int)CMDENUTipoStatoIscrizione.Certificabile, IscrizioneOrdineMediciNum = "NA-1234", DataInserimento = new DateTime(2026, 4, 1, 10, 0, 0) };
             Assert.True(anp.Save(), anp.LastError);
             Assert.True(anp.Id > 0);
 
@@ -70,7 +70,7 @@ namespace RenbeDor.Tests
         public void CertificatesAreRefusedForEachRequirementMissing()
         {
             var course = NewCourse((int)CMDENUStatoEvento.InvioAttestatiInCorso);
-            var anp = new CMDANP { IdCorso = course.Id, Nome = "Ugo", Cognome = "Neri", TipoStatoIscrizione = 3, TipoProfessione = 2, IscrizioneOrdineOdontoiatriNum = "SA-77" };
+            var anp = new CMDANP { IdCorso = course.Id, Nome = "Ugo", Cognome = "Neri", TipoStatoIscrizione = (int)CMDENUTipoStatoIscrizione.Certificabile, TipoProfessione = 2, IscrizioneOrdineOdontoiatriNum = "SA-77" };
             Expect(anp, null, null);
 
             anp.TipoStatoIscrizione_Enum = CMDENUTipoStatoIscrizione.freqENECM_certificabile;
@@ -79,7 +79,7 @@ namespace RenbeDor.Tests
             Expect(anp, "stato Certificabile", null);
             anp.TipoStatoIscrizione = 1;
             Expect(anp, "stato Certificabile", "stato Certificabile");
-            anp.TipoStatoIscrizione = 3;
+            anp.TipoStatoIscrizione = (int)CMDENUTipoStatoIscrizione.Certificabile;
             anp.TipoProfessione = 0;
             Expect(anp, "professione", "professione");
             anp.TipoProfessione = 2;

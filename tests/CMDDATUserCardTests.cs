@@ -32,7 +32,7 @@ namespace RenbeDor.Tests
             Assert.True(back.IsOdontoiatra);
             Assert.False(back.IsMedico);
             Assert.False(back.IsMedicoOdontoiatra);
-            Assert.Equal(card.Id, CMDCommon.CMDDATUserCardGet(0, 0, -1, -1, "CAT-PROVA-1", DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, DateTime.MinValue,
+            Assert.Equal(card.Id, CMDCommon.CMDDATUserCardGet(0, 0, (int)CMDENUTipoStatoUserCard.Any, (int)CMDENUTipoUserCard.Any, "CAT-PROVA-1", DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, DateTime.MinValue,
                 string.Empty, string.Empty, DateTime.MinValue, DateTime.MinValue, string.Empty, string.Empty, string.Empty, DateTime.MinValue, DateTime.MinValue, string.Empty,
                 DateTime.MinValue, DateTime.MinValue, string.Empty, string.Empty, string.Empty, -1, -1).Rows[0]["Id"]);
         }
