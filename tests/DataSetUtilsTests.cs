@@ -105,12 +105,12 @@ namespace RenbeDor.Tests
             narrow.Columns.Add("id");
             var wide = People();
 
-            List<DataColumn> messages;
-            Assert.False(DataSetUtils.CompareColumns(wide, narrow, out messages));
-            Assert.Equal(new[] { "Code", "Name", "DeletedOn" }, messages.Select(c => c.ColumnName));
+            List<DataColumn> missing;
+            Assert.False(DataSetUtils.CompareColumns(wide, narrow, out missing));
+            Assert.Equal(new[] { "Code", "Name", "DeletedOn" }, missing.Select(c => c.ColumnName));
 
-            Assert.True(DataSetUtils.CompareColumns(narrow, wide, out messages));
-            Assert.Equal(3, messages.Count);
+            Assert.True(DataSetUtils.CompareColumns(narrow, wide, out missing));
+            Assert.Equal(3, missing.Count);
         }
 
         [Fact]
