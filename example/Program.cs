@@ -22,16 +22,16 @@ class Program
         }
 
         //carica l'anagrafica dell'evento appena creato
-        var cmd = new RenbeDor.Model.CMDANC();
-        if (!cmd.Load(nuovo.Id))
+        var evento = new RenbeDor.Model.CMDANC();
+        if (!evento.Load(nuovo.Id))
         {
-            Console.WriteLine("Caricamento non riuscito: " + cmd.LastError);
+            Console.WriteLine("Caricamento non riuscito: " + evento.LastError);
             return 1;
         }
-        Console.WriteLine("Evento {0}: {1}", cmd.Id, cmd.Titolo);
-        Console.WriteLine("Sede: {0}", cmd.Sede);
-        Console.WriteLine("Dal {0:g} al {1:g}, {2} ore, {3} crediti", cmd.DataInizio, cmd.DataFine, cmd.DurataInOre, cmd.Crediti);
-        Console.WriteLine("Stato {0}, ECM: {1}", cmd.TipoStato, cmd.IsEcm);
+        Console.WriteLine("Evento {0}: {1}", evento.Id, evento.Titolo);
+        Console.WriteLine("Sede: {0}", evento.Sede);
+        Console.WriteLine("Dal {0:g} al {1:g}, {2} ore, {3} crediti", evento.DataInizio, evento.DataFine, evento.DurataInOre, evento.Crediti);
+        Console.WriteLine("Stato {0}, ECM: {1}", evento.TipoStato, evento.IsEcm);
         return 0;
     }
 }
